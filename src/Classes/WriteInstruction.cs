@@ -1,0 +1,230 @@
+namespace ZenreLia.Classes
+{
+    /// <summary>
+    /// Each member's numeric value is the command code sent to the device, so a value must not
+    /// change once devices use it. Members without an initialiser take the previous value plus one.
+    /// Inserting, removing or reordering such a member therefore shifts every code after it, up to
+    /// the next explicit value.
+    /// </summary>
+    public enum WriteInstruction
+    {
+        /// <summary>
+        /// This run counts up from 0: DIMM_BROADCAST is 0 and START_CURRENT_MESAUREMENT is 18.
+        /// </summary>
+        DIMM_BROADCAST,
+        DIMM_GROUP,
+        DIMM_ID,
+        ASSIGN_GROUP,
+        REMOVE_GROUP,
+        REMOVE_ALL_GROUP,
+        SET_REFERENCE_LUMINAIRE,
+        SAVE_REFERENCE_LUMINAIRE,
+        ID_LUMINAIRE_ASSIGNING,
+        ID_LUMINAIRE_CHANGING,
+        SET_CONSUMED_ENERGY,
+        SET_COUNT_OF_CONNECTED_PHASES,
+        SET_PHASE_MODULATION_TYPE,
+        UART_SETUP,
+        MODULATOR_ADDRESS_SETUP,
+        SEND_REQ_FOR_STATUS_FROM_MULTIPLE_LUMINAIRES,
+        SEND_REQ_FOR_STATUS_FROM_ONE_LUMINAIRE,
+        SET_REFERENCE_RESPONSE_BOTTOM,
+        START_CURRENT_MESAUREMENT,
+        /// <summary>
+        /// Set explicitly, so no member has code 19.
+        /// </summary>
+        SET_DEPTH_OF_MODULATION = 20,
+        /// <summary>
+        /// Takes 21 from the member before. Codes 22 to 27 are left out by the explicit 28 that
+        /// follows.
+        /// </summary>
+        SEND_ECHO_BYTE,
+        /// <summary>
+        /// Codes continue from 28 without gaps up to DEACTIVATE_DYNAMIC_SHOW_SEQUENCE_ALL_OR_ID at
+        /// 102.
+        /// </summary>
+        ECOSTREET_ERASE_ALL = 28,
+        ECOSTREET_ERASE_GROUP,
+        ECOSTREET_ERASE_LUMINAIRE,
+        CHECK_SEQUENCE_ID,
+        CHECK_PRESENCE_OF_ANY_SEQUENCE,
+        SET_LIMIT_OF_POWER_INPUT,
+        SET_CLO,
+        TRANSFER_DATA_FOR_ALL,
+        TRANSFER_DATA_FOR_GROUP,
+        TRANSFER_DATA_FOR_LUMINAIRE,
+        SEND_REQUEST_FOR_GETTING_DATA_FROM_LUMINAIRE,
+        SET_SSI_PROTOCOL_TYPE,
+        SET_LUMINAIRE_DEPTH_OF_MODULATION,
+        SET_REFERENCE_RESPONSE_BOTTOM_TOP,
+        SEND_REQ_FOR_LEVEL_AND_STATUS_FROM_ONE_LUMINAIRE,
+        SEND_REQ_FOR_LEVEL_AND_STATUS_FROM_MULTIPLE_LUMINAIRES,
+        SET_MOTION_MODE_SETTINGS_ALL_OLD,
+        SET_FADE_STEP_SETTINGS,
+        SET_DALI_DRIVER_MODE,
+        SET_RESPONSE_ASYNCHRO_MODE,
+        SET_MOTION_MODE_SETTINGS_GROUP,
+        SET_MOTION_MODE_SETTINGS_ONE_LUMINAIRE,
+        CONFIGURE_SCENE_FOR_ALL_OR_GROUP,
+        CONFIGURE_SCENE_FOR_ONE_LUMIAIRE,
+        REMOVE_SCENE_FROM_ALL_OR_GROUP,
+        REMOVE_SCENE_FROM_ONE_LUMIAIRE,
+        ACTIVATE_SCENE_FOR_ALL_OR_GROUP,
+        ACTIVATE_SCENE_FOR_ONE_LUMIAIRE,
+        SET_ADVANCED_SCENE_SETTINGS,
+        SET_SSR_START_VALUE,
+        SET_RESPONSE_REFERENCE_MODE,
+        SET_RESPONSE_REFERENCE_MODE_PARAMETERS,
+        SEND_REQ_FOR_MOTION_AND_STATUS_FROM_ONE_LUMINAIRE,
+        SEND_REQ_FOR_MOTION_AND_STATUS_FROM_MULTIPLE_LUMINAIRES,
+        SET_LUMINAIRE_TYPE_FOR_ALL_OR_GROUP,
+        SET_LUMINAIRE_TYPE_FOR_ONE_LUMINAIRE,
+        SET_SSR5000_LAMP_ERROR_MODE_FOR_ALL_OR_GROUP,
+        SET_SSR5000_LAMP_ERROR_MODE_FOR_ONE_LUMINAIRE,
+        PREPARE_SSR5000_POWERMETER_DATA_FOR_ALL_OR_GROUP,
+        PREPARE_SSR5000_POWERMETER_DATA_FOR_ONE_LUMINAIRE,
+        SET_SSR5000_SAVE_REFERENCE_VALUE_FOR_ALL_OR_GROUP,
+        SET_SSR5000_SAVE_REFERENCE_VALUE_FOR_ONE_LUMINAIRE,
+        SET_SSR5000_RESET_LAMP_ERROR_FOR_ALL_OR_GROUP,
+        SET_SSR5000_RESET_LAMP_ERROR_FOR_ONE_LUMINAIRE,
+        SET_SSR_AUTO_OFF_TIME,
+        SEND_DATA_FOR_UNIVERSAL_COMMAND,
+        SET_DALI_FADE_TIME_INDEX,
+        SET_DALI_POWER_ON_LEVEL,
+        SET_DALI_SYSTEM_FAILURE_LEVEL,
+        START_DALI_Commissioning,
+        SEND_REQ_FOR_COMMISS_STATUS_OF_ID,
+        SEND_REQ_COMMISS_STATUS_RANGE_OF_IDS,
+        SET_DEFAULT_SETTING_FOR_LUMIBOX,
+        SEND_REQ_GET_DALI2_DATA,
+        SET_PF_CORRECTION_MODE,
+        SET_MOTION_INPUT_SOURCE,
+        SET_DALI_MOTION_SETTINGS,
+        SET_DALI_STARTUP_INITIALIZATION,
+        SET_DMX_SETTINGS,
+        SET_LUMINAIRE_DIGITAL_INPUT_MODE,
+        PERFORM_CHECK_LAMP_ERROR,
+        EMERGENCY_LIGHTS_CONTROL_COMMANDS,
+        EMERGENCY_LIGHTS_QUERY_DATA1,
+        START_LUMINAIRE_IDENTIFICATION,
+        STOP_LUMINAIRE_IDENTIFICATION,
+        SEND_REQ_FOR_POWER_FROM_D4i_OF_ID,
+        SEND_REQ_FOR_POWER_FROM_D4i_OF_RANGE_OF_IDS,
+        SET_REPEAT_DIMM_AFTER_STANDBY_MES,
+        SET_DALI_INTERFACE_DEACTIVATION,
+        START_DALI_Commissioning_with_exp_drivers,
+        SET_DYNAMIC_SHOW_SEQUENCE_ALL_OR_GROUP,
+        DEACTIVATE_DYNAMIC_SHOW_SEQUENCE_ALL_OR_GROUP,
+        SET_DMX_FADE_TIME,
+        SET_DYNAMIC_SHOW_SEQUENCE_ALL_OR_ID,
+        DEACTIVATE_DYNAMIC_SHOW_SEQUENCE_ALL_OR_ID,
+        /// <summary>
+        /// Codes from 0x0100 are all given explicitly, so their order in this list has no effect on
+        /// their values.
+        /// </summary>
+        SET_HEAT_RANGES = 0x0100,
+        SET_TEMPERATURE_CONSTANTS = 0x0101,
+        SET_TEMPERATURE_UNTIL_RESET = 0x0103,
+        START_TESTING_MOTION_DIN = 0x0106,
+        PREPARE_DRAVINIX_PARAMETERS = 0x0107,
+        SET_OVERVOLTAGE_RANGE = 0x010A,
+        SET_RELAY_RELEASE_TIME = 0x010C,
+        SET_ASYNCHRO_REPEAT_INTERVAL = 0x010E,
+        CALIBRATE_SSR500_POWERMETER = 0x010F,
+        SET_SSR500_PARAMETERS_FOR_SWITCH_OFF_AFTER_ERROR = 0x0110,
+        SET_RXTX_SWITCH_DELAY = 0x0111,
+        CALIBRATE_LUMIBOX_POWERMETER = 0x0113,
+        ERASE_EEPROM = 0x011A,
+        RESET_POWERMETER_ENERGIES = 0x011B,
+        SET_LUMIBOX_POWERMETER_AVCC = 0x011D,
+        SET_LUMIBOX_POWERMETER_AICC = 0x011E,
+        SET_POWERMETER_ENERGIES = 0x011F,
+        STOP_CALIBRATION_POWERMETER_LUMIBOX = 0x0120,
+        CALIBRATE_ANALOG_VOLTAGE = 0x0122,
+        CALIBRATE_ANALOG_CURRENT = 0x0123,
+        SET_POWERMETER_ACCUMULATION_MODE = 0x0124,
+        RESET_LUMIBOX = 0x0128,
+        SEND_REQUEST_GET_DALI_DEVICE_TYPES = 0x0129,
+        /// <summary>
+        /// Listed before 0x012A but still has code 0x012B, because the value is explicit.
+        /// </summary>
+        SWITCH_BOOT_PARTITION = 0x012B,
+        SEND_REQ_GET_DALI2_DATA_UNI_CMD = 0x012A,
+        SET_RESPONSE_OFFSET_TIMER = 0x012D,
+        SET_RESPONSE_DELAY_DEVICE = 0x012F,
+        SET_RESPONSE_DELAY_LUMINAIRE = 0x0131,
+        SET_PF_CORRECTION_CAPACITIVE_LOAD_PARAMETERS = 0x0132,
+        SET_PF_CORRECTION_INDUCTIVE_LOAD_PARAMETERS = 0x0134,
+        START_FAN_TEST = 0x0136,
+        START_LED_TEST = 0x0137,
+        SET_POWERMETER_PF_BUFF_SIZE = 0x0139,
+        PREPARE_MULTI_DRIVER_STATUSES_IN_RESP_BUFF = 0x013B,
+        SEND_REQUEST_INTEGRATION_VOLTAGE = 0x013C,
+        /// <summary>
+        /// Codes from 0x0200 onward belong to the charger and card commands.
+        /// SET_OVERALL_MAXIMAL_CURRENT is 0x0201, and the run ends with
+        /// LUMiCHARGER_UNIVERSAL_COMMAND at 0x0205.
+        /// </summary>
+        SET_ACTUAL_MAXIMAL_CURRENT = 0x0200,
+        SET_OVERALL_MAXIMAL_CURRENT,
+        SEND_REQ_FOR_STATUS_OF_LUMICHARGER,
+        SEND_REQ_FOR_STATUS_RANGE_LUMICH,
+        SEND_REQ_FOR_CURRENT_FROM_LUMICH,
+        LUMiCHARGER_UNIVERSAL_COMMAND,
+        /// <summary>
+        /// This run gives REMOVE_RFID_FROM_WHITELIST the code 0x020D.
+        /// </summary>
+        REFUSE_AUTHORISATION_RFID = 0x0209,
+        SET_CURRENT_CAPACITY_EXCEEDED_AVAILABLE,
+        STOP_CHARGING,
+        UNLOCK_CONNECTOR,
+        ADD_RFID_TO_WHITELIST,
+        REMOVE_RFID_FROM_WHITELIST,
+        /// <summary>
+        /// This run covers 0x0210 to 0x0212. Code 0x0214 is given further down, to
+        /// SHOW_DIAGNOSTIC_DISPLAY_SCREEN.
+        /// </summary>
+        SET_CHARGING_MODE = 0x0210,
+        SET_CHARGING_CURRENT_FOR_WHITELIST,
+        SET_RFID_WHITELIST_ENABLE_DISABLE,
+        SEND_REQUEST_GETTING_WHITELIST = 0x0215,
+        /// <summary>
+        /// This run gives SET_CURRENT_TOLERANCE_FOR_OVERCURRENT the code 0x0219.
+        /// </summary>
+        SET_RFID_TIMEOUT_FOR_AUTHORISATION = 0x0217,
+        SET_CONTROLLER_MODE_AUTO_START,
+        SET_CURRENT_TOLERANCE_FOR_OVERCURRENT,
+        SET_EL_METER_SETTINGS_PULSE_COUNT = 0x0221,
+        /// <summary>
+        /// This run counts up to REMOVE_RFID_FROM_WHITELIST_8B at 0x022D. A member added at its end
+        /// would take 0x022E, the same code as SET_WIEGAND_TYPE.
+        /// </summary>
+        SEND_REQUEST_TOTAL_CURRENT_LUMICH = 0x0224,
+        SEND_REQUEST_TOTAL_CONSUMPTION_LUMICH,
+        SET_DELAYED_CHARGING_FINISHED_VALUE,
+        RESUME_CHARGING,
+        AUTHORISE_IN_CAPACITY_EXCEEDED,
+        SET_LANGUAGE,
+        END_CHARGING_SESSION,
+        SEND_REQUEST_GETTING_WHITELIST_8B,
+        ADD_RFID_TO_WHITELIST_8B,
+        REMOVE_RFID_FROM_WHITELIST_8B,
+        /// <summary>
+        /// Explicit and out of order. Implicit members are counted from the member just above them,
+        /// so a member placed directly below this one would take 0x0215, the same code as
+        /// SEND_REQUEST_GETTING_WHITELIST.
+        /// </summary>
+        SHOW_DIAGNOSTIC_DISPLAY_SCREEN = 0x0214,
+        /// <summary>
+        /// This run goes up to SET_VALUES_COUNT_FOR_AVERAGING_TEMP at 0x0232.
+        /// </summary>
+        SET_WIEGAND_TYPE = 0x022E,
+        SET_RFID_BYTES_COUNT,
+        SEND_REQ_FOR_TEMPERATURE_ONE_DMT,
+        SEND_REQ_FOR_TEMPERATURE_RANGE_DMT,
+        SET_VALUES_COUNT_FOR_AVERAGING_TEMP,
+        TRANSFER_DATA_FOR_SERIAL_OUTPUT = 0x0240,
+        SET_COMM_SETTINGS_LUMICOM = 0x0242,
+        TRANSFER_DATA_FOR_SERIAL_OUTPUT_GROUP = 0x0243
+    }
+}
