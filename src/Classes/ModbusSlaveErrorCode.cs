@@ -5,6 +5,7 @@ namespace ZenreLia.Classes
     /// </summary>
     public enum ModbusSlaveErrorCode
     {
+        NULL_VALUE = 0,
         Illegal_function = 0x01,
         Illegal_data_address = 0x02,
         Illegal_data_count = 0x03,

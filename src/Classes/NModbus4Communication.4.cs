@@ -1210,7 +1210,7 @@ namespace ZenreLia.Classes
                     // asynchro mode
                     asynchroMode = (AsynchroMode)holdingRegisters[0];
 
-                    if (asynchroMode != AsynchroMode.NoAsynchroMode)
+                    if (asynchroMode != AsynchroMode.no_data_ready)
                     {
                         lumichargerID = holdingRegisters[1];
 
@@ -1286,10 +1286,10 @@ namespace ZenreLia.Classes
                     // asynchro mode
                     asynchroMode = (AsynchroMode)holdingRegisters[0];
 
-                    // When the mode is NoAsynchroMode, lumichargerID, rfid_bytes and rfid keep
+                    // When the mode is no_data_ready, lumichargerID, rfid_bytes and rfid keep
                     // whatever the previous read left in them. Callers must check asynchroMode
                     // before using those fields.
-                    if (asynchroMode != AsynchroMode.NoAsynchroMode)
+                    if (asynchroMode != AsynchroMode.no_data_ready)
                     {
                         lumichargerID = holdingRegisters[1];
 

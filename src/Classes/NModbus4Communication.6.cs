@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
-using static ZenreLia.Classes.Statics;
 
 namespace ZenreLia.Classes
 {
@@ -14,7 +13,7 @@ namespace ZenreLia.Classes
     /// Instruction parameters, device state and results are members shared with the rest of the
     /// class.
     /// </summary>
-    public class NModbus4Communication 
+    public partial class NModbus4Communication
     {
         #region FUNCTION_EXECUTE_WRITE_INSTRUCTION
         //---------------------------------------------------- FUNKCE PRO ODESILANI INSTRUKCE NA PNT
@@ -432,23 +431,23 @@ namespace ZenreLia.Classes
                                 // Universal command layout: target, function code, number of data
                                 // words, then exactly that many words. In this case the count is 1
                                 // with one word following.
-                                modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (byte)UniversalCommandFunctionCode.SetMotionInputSource, 1, (ushort)motionInputSource });//OK
+                                modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (byte)UniversalCommandDraviNix.setMotionInputSource, 1, (ushort)motionInputSource });//OK
                             }
                             else if (isSettingDaliMotionSettings)
                             {
                                 // The boolean is sent as 1 or 0 in the second data word.
-                                modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (byte)UniversalCommandFunctionCode.SetDaliMotionInputSettings, 2, daliMotionInputReadInterval, (ushort)(daliMotionInputClearEventFlags == true ? 1 : 0) });//OK
+                                modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (byte)UniversalCommandDraviNix.setDaliMotionSettings, 2, daliMotionInputReadInterval, (ushort)(daliMotionInputClearEventFlags == true ? 1 : 0) });//OK
                             }
                             else if (isSettingDaliStartupInit)
                             {
-                                modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (byte)UniversalCommandFunctionCode.SetDaliStartupInitialization, 1, daliStartupInitializationRegister });//OK
+                                modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (byte)UniversalCommandDraviNix.setDaliStartupInitiazation, 1, daliStartupInitializationRegister });//OK
                             }
                             else if (isSettingDMXSettings)
                             {
                                 // The count 8 matches the words that follow: four channel
                                 // settings, recalculate, two constants and the check flag. Only
                                 // the first four entries of dmxChannelsSettings are read here.
-                                modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (byte)UniversalCommandFunctionCode.SetDMXSettings, 8, dmxChannelsSettings[0], dmxChannelsSettings[1], dmxChannelsSettings[2], dmxChannelsSettings[3], dmxRecalculateSettings, dmxConstant1, dmxConstant2, checkLampErrorOnDemand });//OK
+                                modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (byte)UniversalCommandDraviNix.setDMXSettings, 8, dmxChannelsSettings[0], dmxChannelsSettings[1], dmxChannelsSettings[2], dmxChannelsSettings[3], dmxRecalculateSettings, dmxConstant1, dmxConstant2, checkLampErrorOnDemand });//OK
                             }
                             else if (isSettingLuminaireDigInput)
                             {
@@ -468,11 +467,11 @@ namespace ZenreLia.Classes
                             }
                             else if (isPerformingCheckLampError)
                             {
-                                modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (byte)UniversalCommandFunctionCode.PerformCheckLampError, 2, levelForCheckLampError, timeForCheckLampError });//OK
+                                modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (byte)UniversalCommandDraviNix.performCheckLampError, 2, levelForCheckLampError, timeForCheckLampError });//OK
                             }
                             else if (isSendingStartLumIndentification)
                             {
-                                modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (byte)UniversalCommandFunctionCode.LuminaireIdentificationStart, 4, (ushort)luminaireIdentificationMode, luminaireIdentificationDuration, luminaireIdentificationMinLevel, luminaireIdentificationMaxLevel });//OK
+                                modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (byte)UniversalCommandDraviNix.startLuminaireIdentification, 4, (ushort)luminaireIdentificationMode, luminaireIdentificationDuration, luminaireIdentificationMinLevel, luminaireIdentificationMaxLevel });//OK
                             }
                             else if (isSendingStopLumIndentification)
                             {
@@ -481,16 +480,16 @@ namespace ZenreLia.Classes
                                 //Starsi firmware obsahuje chybu spojenou s implementaci DMX, ktera v novem firmware je opravena. Na ni novejsi SW od 05.09.2023 reaguje a proto ani starsi firmware bez opravy chyby nemuze byt s novym SW pouzit pro toto universal command
                                 if (softwareMajorVersion >= Constants.majorVersionLumibox2023 && softwareMinorVersion >= Constants.minorVersionNewLumiboxDMX)
                                 {
-                                    modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (byte)UniversalCommandFunctionCode.LuminaireIdentificationStop, 0 });//OK
+                                    modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (byte)UniversalCommandDraviNix.stopLuminaireIdentification, 0 });//OK
                                 }
                                 else
                                 {
-                                    modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (byte)UniversalCommandFunctionCode.LuminaireIdentificationStop, 1 });//OK
+                                    modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (byte)UniversalCommandDraviNix.stopLuminaireIdentification, 1 });//OK
                                 }
                             }
                             else if (isSettingRepeatDimmingTimeAfterStandby)
                             {
-                                modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (byte)UniversalCommandFunctionCode.SetRepeatDimmTimeAfterStandbyMes, repeatDimmingTimeAfterStandbyMes, mesStartDelay });//OK
+                                modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (byte)UniversalCommandDraviNix.setRepeatDimmingTimeAfterStandbyMES, repeatDimmingTimeAfterStandbyMes, mesStartDelay });//OK
                             }
                             else if (isPreparingMultiDriverStatusesInRespBuffer)
                             {
@@ -499,27 +498,27 @@ namespace ZenreLia.Classes
                                 //Starsi firmware obsahuje chybu spojenou s implementaci DMX, ktera v novem firmware je opravena. Na ni novejsi SW od 05.09.2023 reaguje a proto ani starsi firmware bez opravy chyby nemuze byt s novym SW pouzit pro toto universal command
                                 if (softwareMajorVersion >= Constants.majorVersionLumibox2023 && softwareMinorVersion >= Constants.minorVersionNewLumiboxDMX)
                                 {
-                                    modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (byte)UniversalCommandFunctionCode.PrepareMultiDriverStatusesInRespBuffer, 0 });//OK
+                                    modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (byte)UniversalCommandDraviNix.sendRequestPrepareMultiDriverStatusesInRespBuff, 0 });//OK
                                 }
                                 else
                                 {
-                                    modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (byte)UniversalCommandFunctionCode.PrepareMultiDriverStatusesInRespBuffer, 1 });//OK
+                                    modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (byte)UniversalCommandDraviNix.sendRequestPrepareMultiDriverStatusesInRespBuff, 1 });//OK
                                 }
                             }
                             else if (isSettingDaliIntervace)
                             {
-                                modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (byte)UniversalCommandFunctionCode.SetDaliInterfaceActivationStatus, 1, daliInterfaceActivation });//OK
+                                modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (byte)UniversalCommandDraviNix.setDaliInterface, 1, daliInterfaceActivation });//OK
                             }
                             else if (isStartitingDaliCommissWithExpDrivers)
                             {
-                                modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (byte)UniversalCommandFunctionCode.StartDaliCommissioningWithExpectedDrivers, 2, (ushort)daliDriverMode, expectedDaliDrivers });//OK
+                                modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (byte)UniversalCommandDraviNix.startDaliCommissioningWithExpectedDrivers, 2, (ushort)daliDriverMode, expectedDaliDrivers });//OK
                             }
                             else if (isSettingDynamicShowSequenceForAllOrGroup)
                             {
                                 // The third word is fixed at 10: interval, fade and eight scene
                                 // slots. Take(8) drops scenes past the eighth. The first word is
                                 // group, not lampId.
-                                modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, Constants.Combine(new ushort[] { group, (byte)UniversalCommandFunctionCode.SetDynamicShowSequenceParamsForAllOrGroup, 10, dynamicShowSequenceInterval, dynamicShowSequenceFadeSSI3Format }, dynamicShowSequenceScenes.Take(8).ToArray()));//OK
+                                modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, Constants.Combine(new ushort[] { group, (byte)UniversalCommandDraviNix.setDynamicShowSequenceAllOrGroup, 10, dynamicShowSequenceInterval, dynamicShowSequenceFadeSSI3Format }, dynamicShowSequenceScenes.Take(8).ToArray()));//OK
                             }
                             else if (isdeactivatingDynamicShowSequenceAllOrGroup)
                             {
@@ -530,17 +529,17 @@ namespace ZenreLia.Classes
                                 {
                                     // The group is the target here, unlike the per-ID deactivation
                                     // that follows.
-                                    modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { group, (ushort)UniversalCommandFunctionCode.DeactivateDynamicShowSequenceForAllOrGroup, 0 });//OK
+                                    modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { group, (ushort)UniversalCommandDraviNix.deactivateDynamicShowSequenceAllOrGroup, 0 });//OK
                                 }
                                 else
                                 {
-                                    modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { group, (ushort)UniversalCommandFunctionCode.DeactivateDynamicShowSequenceForAllOrGroup, 1 });//OK
+                                    modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { group, (ushort)UniversalCommandDraviNix.deactivateDynamicShowSequenceAllOrGroup, 1 });//OK
                                 }
                             }
                             else if (isSettingDynamicShowSequenceForAllOrID)
                             {
                                 // Same layout as the group variant, addressed by lampId.
-                                modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, Constants.Combine(new ushort[] { lampId, (byte)UniversalCommandFunctionCode.SetDynamicShowSequenceParamsForID, 10, dynamicShowSequenceInterval, dynamicShowSequenceFadeSSI3Format }, dynamicShowSequenceScenes.Take(8).ToArray()));//OK
+                                modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, Constants.Combine(new ushort[] { lampId, (byte)UniversalCommandDraviNix.setDynamicShowSequenceForAllOrID, 10, dynamicShowSequenceInterval, dynamicShowSequenceFadeSSI3Format }, dynamicShowSequenceScenes.Take(8).ToArray()));//OK
                             }
                             else if (isdeactivatingDynamicShowSequenceAllOrId)
                             {
@@ -549,16 +548,16 @@ namespace ZenreLia.Classes
                                 //Starsi firmware obsahuje chybu spojenou s implementaci DMX, ktera v novem firmware je opravena. Na ni novejsi SW od 05.09.2023 reaguje a proto ani starsi firmware bez opravy chyby nemuze byt s novym SW pouzit pro toto universal command
                                 if (softwareMajorVersion >= Constants.majorVersionLumibox2023 && softwareMinorVersion >= Constants.minorVersionNewLumiboxDMX)
                                 {
-                                    modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (ushort)UniversalCommandFunctionCode.DeactivateDynamicShowSequenceForID, 0 });//OK
+                                    modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (ushort)UniversalCommandDraviNix.deactivateDynamicShowSequenceAllOrID, 0 });//OK
                                 }
                                 else
                                 {
-                                    modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (ushort)UniversalCommandFunctionCode.DeactivateDynamicShowSequenceForID, 1 });//OK
+                                    modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (ushort)UniversalCommandDraviNix.deactivateDynamicShowSequenceAllOrID, 1 });//OK
                                 }
                             }
                             else if (isSettingDMXFadeTime)
                             {
-                                modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (ushort)UniversalCommandFunctionCode.SetDMXFadeTime, 2, dmxFadeChannelSelection, dmxFadeTime });//OK
+                                modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (ushort)UniversalCommandDraviNix.setDMXFadeTime, 2, dmxFadeChannelSelection, dmxFadeTime });//OK
                             }
                             else if (isSendingRequestDravinixIntegrationVoltage)
                             {
@@ -567,11 +566,11 @@ namespace ZenreLia.Classes
                                 //Starsi firmware obsahuje chybu spojenou s implementaci DMX, ktera v novem firmware je opravena. Na ni novejsi SW od 05.09.2023 reaguje a proto ani starsi firmware bez opravy chyby nemuze byt s novym SW pouzit pro toto universal command
                                 if (softwareMajorVersion >= Constants.majorVersionLumibox2023 && softwareMinorVersion >= Constants.minorVersionNewLumiboxDMX)
                                 {
-                                    modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (ushort)UniversalCommandFunctionCode.IntegrationVoltageRequest, 0 });//OK
+                                    modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (ushort)UniversalCommandDraviNix.sendRequestIntegrationVoltageFromOneLuminaire, 0 });//OK
                                 }
                                 else
                                 {
-                                    modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (ushort)UniversalCommandFunctionCode.IntegrationVoltageRequest, 1 });//OK
+                                    modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (ushort)UniversalCommandDraviNix.sendRequestIntegrationVoltageFromOneLuminaire, 1 });//OK
                                 }
                             }
                             else
@@ -755,7 +754,7 @@ namespace ZenreLia.Classes
                     // read.
                     deviceState = state;
 
-                    if (state == DeviceState.OFF || state == DeviceState.TIMEOUT)
+                    if (state == DeviceState.NONE || state == DeviceState.TIMEOUT)
                     {
                         numberOfFailedCommunicationAttempts++;
                     }
@@ -766,7 +765,7 @@ namespace ZenreLia.Classes
                         // Up to 10 OFF or TIMEOUT readings are tolerated as transient. On the
                         // 11th, the reading falls through and breaks the loop, because OFF and
                         // TIMEOUT are not MEASURING. The result is Failed.
-                        if (numberOfFailedCommunicationAttempts <= 10 && state == DeviceState.OFF)
+                        if (numberOfFailedCommunicationAttempts <= 10 && state == DeviceState.NONE)
                         {
                             continue;
                         }

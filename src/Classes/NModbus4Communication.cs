@@ -1,6 +1,5 @@
 using Modbus.Device;
 using ZenreLia.CustomizedControls;
-using ZenreLia.Languages;
 using System.Collections.Generic;
 using System.IO.Ports;
 using System.Threading;

@@ -10,7 +10,8 @@ namespace ZenreLia.Classes
         LAMP_ERROR = 2,
         WRONG_DATA_RECEIVED = 3,
         NO_BALLAST_CONNECTED = 4,
-        DALI_COMM_ERROR = 5
+        DALI_COMM_ERROR = 5,
+        CRC_ERROR = 6
     }
 
 }
