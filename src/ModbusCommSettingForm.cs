@@ -158,14 +158,7 @@ namespace ZenreLia
                 if (state != DeviceState.TIMEOUT && state != DeviceState.NONE)
                 {
                     modbus.getSoftwareVersion();
-                    Device device = new Device();
-                    device.SerialPort = portName;
-                    device.Address = (byte)address;
-                    device.Baudrate = baudrate;
-                    device.Parity = parity;
-                    device.Stopbits = stopbits;
-                    device.Type = modbus.DeviceType;
-                    addDevice(device, modbus.SoftwareVersion);
+                    addDevice(new Device(portName, (byte)address, modbus.DeviceType, baudrate, parity, stopbits), modbus.SoftwareVersion);
                 }
             }
             modbus.Close();
