@@ -2,7 +2,6 @@ using System;
 using System.Collections.Concurrent;
 using System.Drawing;
 using System.Windows.Forms;
-using NModbus;
 using System.IO.Ports;
 using ZenreLia;
 using System.Threading;
@@ -10,7 +9,6 @@ using System.Text.RegularExpressions;
 using WinFormAnimation;
 using System.Linq;
 using MessageBox = System.Windows.Forms.MessageBox;
-using System.Management;
 using ZenreLia.Classes;
 using Microsoft.Win32;
 

@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using ZenreLia.Classes;
-using ZenreLia.Resources.Forms;
-using ZenreLia.Resources.Controls;
 using ZenreLia.Forms;
 using System.Linq;
 

@@ -9,8 +9,6 @@ using System.Drawing.Drawing2D;
 using ZenreLia.Classes;
 using ZenreLia.Forms;
 using ZenreLia.Properties;
-using MessageBoxManagerLibrary;
-using ZenreLia.BasicClasses;
 using uint8 = System.Byte;
 using uint16 = System.UInt16;
 

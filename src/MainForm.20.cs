@@ -9,10 +9,8 @@ using System.Globalization;         // CultureInfo
 using Microsoft.Win32;
 using System.Xml;                   // XmlReader, XmlDocument
 
-using CircularProgressBar_for_C_sharp;
 using ZenreLia.Classes;
 using ZenreLia.CustomizedControls;
-using MessageBoxManagerSpace.DialogManager;
 
 using Modbus.Device;
 using Modbus.Data;
@@ -24,106 +22,6 @@ namespace ZenreLia
     /// </summary>
     public partial class MainForm : Form
     {
-        private ZenreLia.Classes.Language language;
-
-        /// <summary>
-        /// JALVIRO or Lumibox
-        /// </summary>
-        private ZenreLia.Classes.DeviceType modulatorType;
-
-        /// <summary>
-        /// Nmodbus4 communication object
-        /// </summary>
-        private NModbus4Communication modbus;
-
-        /// <summary>
-        /// Serial parity bit parameter.
-        /// </summary>
-        private Parity parity;
-
-        // ---------------------------------------------- DALI-2 -------------------------------------------------
-
-        #region DALI-2 fields
-
-        /// <summary>
-        /// For DALI-2 data
-        /// </summary>
-        private ZenreLia.Classes.DALI2Data dali2Data;
-
-        private CustomNumericUpDown luminaireIdDataTransferNumericUpDown;
-        private CustomNumericUpDown currentCalibAccuracyNumericUpDown;
-        private CustomNumericUpDown voltageCalibToleranceLumiboxNumericUpDown;
-        private CustomNumericUpDown currentAutoCalibTimeLumiboxNumericUpDown;
-        private CustomNumericUpDown voltageOffsetOrnoNumericUpDown;
-        private CustomNumericUpDown backwardDelayNumericUpDown;
-        private CustomNumericUpDown expectedGetDataCountDALI2NumericUpDown;
-        private System.Windows.Forms.TextBox dali2ReceivedDataTextBox2;
-        private CustomNumericUpDown lampIdDali2NumericUpDown;
-        private System.Windows.Forms.TextBox dali2LightSourceCurrentTextBox;
-        private System.Windows.Forms.Button getDali2BasicParametersButton;
-        private System.Windows.Forms.TextBox dali2LightSourceVoltageTextBox;
-        private System.Windows.Forms.TextBox dali2ControlGearPowerFactorTextBox;
-        private System.Windows.Forms.CheckBox dali2ControlGearPowerFactorCheckBox;
-        private System.Windows.Forms.CheckBox dali2LightSourceCurrentCheckBox;
-        private System.Windows.Forms.CheckBox dali2LightSourceVoltageCheckBox;
-        private System.Windows.Forms.CheckBox dali2ActivePowerCheckBox;
-        private System.Windows.Forms.TextBox dali2ActivePowerTextBox;
-        private System.Windows.Forms.Label getDataCountBasicParamDALI2Label;
-        private System.Windows.Forms.CheckBox dali2LoadSideEnergyCheckBox;
-        private System.Windows.Forms.TextBox dali2LoadSideEnergyTextBox;
-        private System.Windows.Forms.CheckBox dali2LoadSidePowerCheckBox;
-        private System.Windows.Forms.TextBox dali2LoadSidePowerTextbox;
-        private System.Windows.Forms.CheckBox dali2ApparentEnergyCheckBox;
-        private System.Windows.Forms.TextBox dali2ApparentEnergyTextBox;
-        private System.Windows.Forms.CheckBox dali2ApparentPowerCheckBox;
-        private System.Windows.Forms.TextBox dali2ApparentPowerTextBox;
-        private System.Windows.Forms.TextBox dali2ControlGearSupplyVoltageTextBox;
-        private System.Windows.Forms.CheckBox dali2ControlGearVoltageAndFrequencyCheckBox;
-        private System.Windows.Forms.CheckBox dali2ActiveEnergyCheckBox;
-        private System.Windows.Forms.TextBox dali2ActiveEnergyTextBox;
-        private System.Windows.Forms.TextBox dali2ControlGearSupplyFrequencyTextBox;
-        private System.Windows.Forms.Label getDataCountAdvancedParamDALI2Label;
-        private System.Windows.Forms.Button getDali2AdvancedParametersButton;
-        private System.Windows.Forms.CheckBox dali2ControlGearOperatingTimeAndStartCounterCheckBox;
-        private System.Windows.Forms.CheckBox dali2ControlGearDiagnosticsAndMaintenanceCheckBox;
-        private System.Windows.Forms.CheckBox dali2LuminaireMaintenanceDataCheckBox;
-        private System.Windows.Forms.CheckBox dali2LightSourceDiagnosticsAndMaintenancePart2CheckBox;
-        private System.Windows.Forms.CheckBox dali2LightSourceDiagnosticsAndMaintenancePart1CheckBox;
-        #endregion DALI-2 fields
-
-        // ---------------------------------------------- Settings -----------------------------------------------------
-
-        /// <summary>
-        /// Serial port name (ex "COM2")
-        /// </summary>
-        private string serialPortName;
-
-        /// <summary>
-        /// Baud rate
-        /// </summary>
-        private int baudrate;
-
-        /// <summary>
-        /// Serial stopbits Parameter - enum
-        /// </summary>
-        private StopBits stopbits;
-
-        /// <summary>
-        /// ReadTimeout (milliseconds).
-        /// </summary>
-        private int readTimeout;
-
-        /// <summary>
-        /// WriteTimeout (milliseconds).
-        /// </summary>
-        private int writeTimeout;
-
-        // ---------------------------------------------- Other --------------------------------------------------------
-
-        /// <summary>
-        /// Array for textboxes, which are to display received data
-        /// </summary>
-        private System.Windows.Forms.TextBox[] getDataTextBoxes;
 
         // -------------------------------------------------------------------------------------------------------------
 

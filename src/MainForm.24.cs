@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using CircularProgressBar;
 using WinFormAnimation;
 using ZenreLia.Classes;
-using ZenreLia.Classes.CustomControls;
 using ZenreLia.Forms;
 using System.Resources;
 

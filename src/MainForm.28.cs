@@ -11,26 +11,6 @@ namespace ZenreLia
 {
     public partial class MainForm : Form
     {
-        private Classes.Language language;
-        private Classes.DeviceType modulatorType;
-        private Classes.NModbus4Communication modbus;
-        private Parity parity;
-
-        /// <summary>
-    /// Required designer variable.
-    /// </summary>
-        private System.ComponentModel.IContainer components;
-        private System.Windows.Forms.ToolTip toolTip;
-        // It is used to control dravinix integration voltage
-        private CustomizedControls.CustomNumericUpDown dravinixIntegrationVoltageConstNumericUpDown;
-        private System.Windows.Forms.TextBox dravinixIntegrationVoltageTextBox;
-
-        private string serialPortName;
-        private int baudrate;
-        private StopBits stopbits;
-        private int readTimeout;
-        private int writeTimeout;
-        private CustomizedControls.CustomNumericUpDown lampIdIntegrationVoltageNumericUpDown;
 
         private void getDravinixIntegrationVoltageButton_Click(object sender, EventArgs e)
         {

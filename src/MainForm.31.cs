@@ -9,7 +9,6 @@ using Modbus.Serial;
 using Modbus.Device;
 using Modbus;
 using WinFormAnimation;
-using MessageBoxManagerNS;
 using CircularProgressBar;
 using System.Security.Policy;
 using ZenreLia.CustomizedControls;

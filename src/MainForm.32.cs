@@ -7,9 +7,6 @@ using System.Threading;
 using System.Timers;
 using System.Windows.Forms;
 using ZenreLia.CustomizedControls;
-using ZenreLia.DataType;
-using ZenreLia.Functions;
-using AnimateWindow = WinFormAnimation.AnimateWindow;
 using Timer = System.Timers.Timer;
 
 namespace ZenreLia {

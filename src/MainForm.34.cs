@@ -6,10 +6,6 @@ using Modbus.Device;
 using Modbus.Serial;
 using System.IO.Ports;
 using CircularProgressBar;
-using ZenreLia.ComputableData;
-using ZenreLia.Logger;
-using ZenreLia.SceneData;
-using ZenreLia.Calibration;
 using WinFormAnimation;
 
 namespace ZenreLia

@@ -10,7 +10,6 @@ using System.Collections.Concurrent;
 using ZenreLia.Properties;
 using Microsoft.Win32.SafeHandles;
 using System.Runtime.Remoting.Messaging;
-using ZenreLia.ActionQueue;
 using ZenreLia.CustomizedControls;
 using System.Windows.Forms.VisualStyles;
 using System.Linq.Expressions;

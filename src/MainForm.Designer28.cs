@@ -7,7 +7,6 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
-using Pie;
 
 using ZenreLia.CustomizedControls;
 

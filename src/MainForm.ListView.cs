@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;
 using ZenreLia.Classes;
-using ComboBoxItem = ZenreLia.Classes.ComboBoxItem;
 using System.IO.Ports;
 namespace ZenreLia {
 	partial class MainForm {

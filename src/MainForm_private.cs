@@ -6,14 +6,10 @@ using System.Windows.Forms;
 using Modbus.Device;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using ZenreLia.MathHandling;
-using ZenreLia.GlobalVariables;
-using ZenreLia.Pad;
 using System.Net.Sockets;
 using System.IO.Ports;
 using System.Resources;
 using ZenreLia.CustomizedControls;
-using ZenreLia.HardwareHandling;
 using CircularProgressBar;
 using WinFormAnimation;
 

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using ZenreLia.Classes;
 using System.Collections.Generic;
-using RectangleHelper;
 using System.Diagnostics;
 using System.Linq;
 using System.IO;
@@ -20,7 +19,6 @@ using System.Collections.Concurrent;
 using Modbus;
 using System.Net.NetworkInformation;
 using WinFormAnimation;
-using B = ZenreLia.Classes.Bindings;
 
 namespace ZenreLia
 {
