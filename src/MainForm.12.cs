@@ -228,7 +228,7 @@ namespace ZenreLia
                     string infoToRichTextBox = String.Format("{0}. {1} - Test value: {2} | ", autoTestActualCounter.ToString("000"), DateTime.Now.ToLongTimeString(), echoByteAutoTestNumericUpDown.Value);
                     if (getEchoByteFromLumibox(false))
                     {
-                        if (modbus.DravinixState == StatusRecData.NO_DATA)
+                        if (modbus.DravinixState == StatusRecData.NO_DATA_RECEIVED)
                         {
                             textForRichTextBox = textForRichTextBox + infoToRichTextBox + "No data received!";
                             echoStatisctics[2]++;
@@ -289,7 +289,7 @@ namespace ZenreLia
                     string infoToRichTextBox = String.Format("{0}. {1} - ", autoTestActualCounter.ToString("000"), DateTime.Now.ToLongTimeString(), echoByteAutoTestNumericUpDown.Value);
                     if (getStatusOrLevelAndStatusAutoTesting())
                     {
-                        if (modbus.DravinixState == StatusRecData.NO_DATA)
+                        if (modbus.DravinixState == StatusRecData.NO_DATA_RECEIVED)
                         {
                             textForRichTextBox = textForRichTextBox + infoToRichTextBox + "No data received!";
                             echoStatisctics[2]++;

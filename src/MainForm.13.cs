@@ -106,10 +106,10 @@ namespace ZenreLia
                             else
                             {
                                 // A failed phase shows a placeholder, with the state in the
-                                // tooltip. Red marks FAILED and magenta marks WRONG_DATA_RECEIVED.
+                                // tooltip. Red marks NO_DATA_RECEIVED and magenta marks WRONG_DATA_RECEIVED.
                                 phase1TextBox.Text = "--.- A";
                                 toolTip.SetToolTip(phase1TextBox, "ERROR! Status: " + Convert.ToString(modbus.LumichCurrent[i].State));
-                                if (modbus.LumichCurrent[i].State == StatusRecData.FAILED)
+                                if (modbus.LumichCurrent[i].State == StatusRecData.NO_DATA_RECEIVED)
                                     phase1TextBox.ForeColor = System.Drawing.Color.Red;
                                 else if (modbus.LumichCurrent[i].State == StatusRecData.WRONG_DATA_RECEIVED)
                                     phase1TextBox.ForeColor = System.Drawing.Color.Magenta;
@@ -127,7 +127,7 @@ namespace ZenreLia
                             {
                                 phase2TextBox.Text = "--.- A";
                                 toolTip.SetToolTip(phase2TextBox, "ERROR! Status: " + Convert.ToString(modbus.LumichCurrent[i].State));
-                                if (modbus.LumichCurrent[i].State == StatusRecData.FAILED)
+                                if (modbus.LumichCurrent[i].State == StatusRecData.NO_DATA_RECEIVED)
                                     phase2TextBox.ForeColor = System.Drawing.Color.Red;
                                 else if (modbus.LumichCurrent[i].State == StatusRecData.WRONG_DATA_RECEIVED)
                                     phase2TextBox.ForeColor = System.Drawing.Color.Magenta;
@@ -145,7 +145,7 @@ namespace ZenreLia
                             {
                                 phase3TextBox.Text = "--.- A";
                                 toolTip.SetToolTip(phase3TextBox, "ERROR! Status: " + Convert.ToString(modbus.LumichCurrent[i].State));
-                                if (modbus.LumichCurrent[i].State == StatusRecData.FAILED)
+                                if (modbus.LumichCurrent[i].State == StatusRecData.NO_DATA_RECEIVED)
                                     phase3TextBox.ForeColor = System.Drawing.Color.Red;
                                 else if (modbus.LumichCurrent[i].State == StatusRecData.WRONG_DATA_RECEIVED)
                                     phase3TextBox.ForeColor = System.Drawing.Color.Magenta;

@@ -239,7 +239,7 @@ namespace ZenreLia
 
                 // The 12 requested values are three constants of four bytes each. The loop below
                 // reads indices 0 to 11, so this length has to match it.
-                if (requestForGetDataSetting((ushort)lumichIdServiceNumericUpDown.Value, dataLength: 12))
+                if (requestForGetDataSetting((ushort)lumichIdServiceNumericUpDown.Value, 1, 12))
                 {
                     if (getRequestDataFromLuminaire())
                     {

@@ -13,7 +13,6 @@ using ZenreLia.Classes;
 using ZenreLia.CustomizedControls;
 
 using Modbus.Device;
-using Modbus.Data;
 
 namespace ZenreLia
 {

@@ -72,7 +72,7 @@ namespace ZenreLia
                                 }
                             }
                         }
-                        else if (modbus.DravinixData[iioi].State == Classes.StatusRecData.NO_DATA_RECIEVED)
+                        else if (modbus.DravinixData[iioi].State == Classes.StatusRecData.NO_DATA_RECEIVED)
                         {
                             helpStr += "NDR, ";
                         }

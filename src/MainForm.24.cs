@@ -10,6 +10,7 @@ using WinFormAnimation;
 using ZenreLia.Classes;
 using ZenreLia.Forms;
 using System.Resources;
+using MessageBoxManager = Klocman.Binding.MsgBoxManager.MessageBoxManager;
 
 
 namespace ZenreLia {

@@ -53,7 +53,7 @@ namespace ZenreLia
                         enableControlButtons();
                         // A successful read can still report that no data was received. In that
                         // case the old tooltip is left unchanged.
-                        if (modbus.DravinixState == Classes.ResponseStates.valueIsLunodeState.NoDataReceived)
+                        if (modbus.DravinixState == Classes.StatusRecData.NO_DATA_RECEIVED)
                         {
                             dravinixIntegrationVoltageTextBox.Text = "No data received";
                         }

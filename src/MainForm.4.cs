@@ -174,7 +174,7 @@ namespace ZenreLia
 
                         if ((!getFailed) && (getDepthOfModulation(0, false) == true))
                         {
-                            if (modbus.DepthOfModulationDevice == DepthOfModulation.LowDepthOfModulation)
+                            if (modbus.DepthOfModulationDevice == DepthOfModulationDevice.Low)
                             {
                                 lowDepthOfModDeviceRadioButton.Checked = true;
                             }
@@ -190,7 +190,7 @@ namespace ZenreLia
 
                         if ((!getFailed) && (getTerminatorSettings(0, false) == true))
                         {
-                            if (modbus.ActivatedTerminator == ActivatedTerminator.Yes)
+                            if (modbus.ActivatedTerminator == TerminatorDevice.Activated)
                             {
                                 activatedTerminatorCheckBox.Checked = true;
                             }
@@ -598,7 +598,7 @@ namespace ZenreLia
 
                     // This panel's group boxes sit outside the tab-page loop above, so they are
                     // updated separately.
-                    foreach (Control control in deviceTabPageBriletorVersionGroupboxesPanel.Controls)
+                    foreach (Control control in deviceTabPageSeakVersionGroupboxesPanel.Controls)
                     {
                         if (control is GroupBoxCustom)
                         {

@@ -18,10 +18,10 @@ namespace ZenreLia
     partial class MainForm : Form
         {
         private void InitializeComponentPart12() {
-            this.reactivePowerBelretroLabel.Name = "reactivePowerBelretroLabel";
-            this.reactivePowerBelretroLabel.Size = new System.Drawing.Size(90, 22);
-            this.reactivePowerBelretroLabel.TabIndex = 107;
-            this.reactivePowerBelretroLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.reactivePowerLumiboxLabel.Name = "reactivePowerLumiboxLabel";
+            this.reactivePowerLumiboxLabel.Size = new System.Drawing.Size(90, 22);
+            this.reactivePowerLumiboxLabel.TabIndex = 107;
+            this.reactivePowerLumiboxLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // label1148
             // 
@@ -45,16 +45,16 @@ namespace ZenreLia
             this.label1150.Text = "Reactive power";
             this.label1150.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // apparentPowerBelretroLabel
+            // apparentPowerLumiboxLabel
             // 
-            this.apparentPowerBelretroLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.apparentPowerBelretroLabel.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.apparentPowerBelretroLabel.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.apparentPowerBelretroLabel.Location = new System.Drawing.Point(293, 17);
-            this.apparentPowerBelretroLabel.Name = "apparentPowerBelretroLabel";
-            this.apparentPowerBelretroLabel.Size = new System.Drawing.Size(90, 22);
-            this.apparentPowerBelretroLabel.TabIndex = 109;
-            this.apparentPowerBelretroLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.apparentPowerLumiboxLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.apparentPowerLumiboxLabel.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.apparentPowerLumiboxLabel.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.apparentPowerLumiboxLabel.Location = new System.Drawing.Point(293, 17);
+            this.apparentPowerLumiboxLabel.Name = "apparentPowerLumiboxLabel";
+            this.apparentPowerLumiboxLabel.Size = new System.Drawing.Size(90, 22);
+            this.apparentPowerLumiboxLabel.TabIndex = 109;
+            this.apparentPowerLumiboxLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // fwUpgradeTabPage
             // 

@@ -117,7 +117,7 @@ namespace ZenreLia
         /// whole instruction once the device reports OK. Error boxes are suppressed while a test is
         /// running.
         /// </summary>
-        private bool executeWriteInstruction(int failedToSendDataCounter, bool closePort)
+        private bool executeWriteInstruction(int failedToSendDataCounter, bool closePort = Constants.closeCommPortAfterSending)
         {
             // The state must be set to InProgress before the thread starts, otherwise the wait
             // loop below could see the previous call's final state and fall through at once.

@@ -576,7 +576,7 @@ namespace ZenreLia
             {
                 modbus.WriteInstructionType = WriteInstruction.SET_LUMINAIRE_DIGITAL_INPUT_MODE;
 
-                if (diMode == DigitalInputMode.BinaryInput)
+                if (diMode == DigitalInputMode.Motion)
                 {
                     // 23	1 = binary input mode, 0 = multiplier mode
                     modbus.LuminaireDigInputModeUniCommand = 0;
@@ -591,7 +591,7 @@ namespace ZenreLia
             {
                 modbus.WriteInstructionType = WriteInstruction.SEND_DATA_FOR_UNIVERSAL_COMMAND;
 
-                if (diMode == DigitalInputMode.BinaryInput)
+                if (diMode == DigitalInputMode.Motion)
                 {
                     // 22	1 = binary input mode, 0 = multiplier mode
                     modbus.LuminaireDigInputModeUniCommand = 22;

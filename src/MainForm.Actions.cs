@@ -45,9 +45,9 @@ namespace ZenreLia
                     {
                         if (getStatusFromOneLUMiCHARGER())
                         {
-                            // NONE and WRONG_DATA_RECEIVED each stop the whole test after the
+                            // NO_DATA_RECEIVED and WRONG_DATA_RECEIVED each stop the whole test after the
                             // message, so one bad reply ends the run.
-                            if (modbus.LumichargerStatus.State == StatusRecData.NONE)
+                            if (modbus.LumichargerStatus.State == StatusRecData.NO_DATA_RECEIVED)
                             {
                                 MessageBox.Show(string.Format("No data received."), Constants.applicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 break;
@@ -393,7 +393,7 @@ namespace ZenreLia
 
                                 // Red means no data and magenta means wrong data. Any other non-OK
                                 // state keeps the previous colour.
-                                if (modbus.DravinixData[i * 2].State == StatusRecData.NONE || modbus.DravinixData[i * 2 + 1].State == StatusRecData.NONE)
+                                if (modbus.DravinixData[i * 2].State == StatusRecData.NO_DATA_RECEIVED || modbus.DravinixData[i * 2 + 1].State == StatusRecData.NO_DATA_RECEIVED)
                                 {
                                     phaseTextboxes[i].ForeColor = System.Drawing.Color.Red;
                                 }
@@ -447,7 +447,7 @@ namespace ZenreLia
                         {
                             consumptionTextBox.Text = "--.- kWh";
                             toolTip.SetToolTip(consumptionTextBox, "ERROR! Status: " + modbus.DravinixData[0].State.ToString() + ", " + modbus.DravinixData[1].State.ToString());
-                            if (modbus.DravinixData[0].State == StatusRecData.NONE || modbus.DravinixData[1].State == StatusRecData.NONE)
+                            if (modbus.DravinixData[0].State == StatusRecData.NO_DATA_RECEIVED || modbus.DravinixData[1].State == StatusRecData.NO_DATA_RECEIVED)
                             {
                                 consumptionTextBox.ForeColor = System.Drawing.Color.Red;
                             }
@@ -495,7 +495,7 @@ namespace ZenreLia
         /// a value outside [low, high], more than count values, or any exception. dataList is
         /// cleared before parsing, so the caller's list is replaced.
         /// </summary>
-        private bool isCorrectFormat(string dataToSend, System.Collections.Generic.List<ushort> dataList, int count, bool isASCIImode, bool canBeEmpty, ushort high, ushort low)
+        private bool isCorrectFormat(string dataToSend, System.Collections.Generic.List<ushort> dataList, int count, bool isASCIImode, bool canBeEmpty, ushort high, ushort low = 0)
         {
             try
             {
@@ -644,7 +644,7 @@ namespace ZenreLia
                                 // WRONG_DATA_RECEIVED is red, the reverse of the current and
                                 // consumption colours.
                                 getDataTextBoxes[i].Text = modbus.DravinixData[index].Value.ToString();
-                                if (modbus.DravinixData[index].State == StatusRecData.NONE)
+                                if (modbus.DravinixData[index].State == StatusRecData.NO_DATA_RECEIVED)
                                 {
                                     toolTip.SetToolTip(getDataTextBoxes[i], "ERROR! Status: " + modbus.DravinixData[index].State.ToString());
                                     getDataTextBoxes[i].ForeColor = System.Drawing.Color.Magenta;

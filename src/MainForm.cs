@@ -26,6 +26,12 @@ namespace ZenreLia
         private bool isMeasuringTempVersion = false;
         private bool isCrossingLedTestingVersion = true;
         private bool isTestingApplicationWithPNT = false;
+        private bool isBriletorVersion = false;
+
+        /// <summary>
+        /// Address for the default scene regulation mode (broadcast), which uses none.
+        /// </summary>
+        private const ushort SCENE_REGULATION_MODE_REGISTER_ADDRESS = 0;
 
         private Language language;
         private bool saveCommSettings;
@@ -87,7 +93,7 @@ namespace ZenreLia
         /// The mode and the register address start together. Keep their defaults consistent when
         /// changing either one.
         /// </summary>
-        private RegulationMode sceneRegulationMode = RegulationMode.C; // default scene regulation mode
+        private RegulationMode sceneRegulationMode = RegulationMode.Broadcast; // default scene regulation mode
         private ushort sceneRegModeAddress = SCENE_REGULATION_MODE_REGISTER_ADDRESS;
         private bool currentlyAnimating = false;
         private bool readDataFromOrno = false;

@@ -69,7 +69,7 @@ namespace ZenreLia
                 modbus.DataForTransfer.Clear();
                 modbus.DataForTransfer.Add((UInt16)eepromReadStartAddressNumericUpDown.Value);
                 modbus.DataForTransfer.Add((UInt16)eepromReadDataCountNumericUpDown.Value);
-                sendDataForUniversalCmd((UInt16)luminaireIDeepromReadNumericUpDown.Value, (UInt16)UniversalCmd.READ_FROM_EEPROM, modbus.DataForTransfer);
+                sendDataForUniversalCmd((UInt16)luminaireIDeepromReadNumericUpDown.Value, (UInt16)UniversalCommandDraviNix.sendRequestPrepareEEPROMDataInResponseBuffer, modbus.DataForTransfer);
                 // The read request is built from the UI value after the EEPROM command is sent.
                 // eepromReadDataCountNumericUpDown decides both how many words are asked for and
                 // how many are copied below.

@@ -8,13 +8,10 @@ using System.Linq;
 using System.IO;
 using System.Xml.Serialization;
 using Modbus.Device;
-using Modbus.Data;
 using Modbus.IO;
-using Modbus.Message;
 using System.Runtime.InteropServices;
 using Microsoft.Win32;
 using System.Media;
-using Modbus.Utility;
 using System.Collections.Concurrent;
 using Modbus;
 using System.Net.NetworkInformation;
@@ -639,11 +636,11 @@ namespace ZenreLia
                 disableControlButtons();
                 if (calibrationCurrent20AradioButton.Checked)
                 {
-                    sendUniversalCommandLUMiCHARGER((UInt16)lumichIdServiceNumericUpDown.Value, CommandNumberLUMICHARGER.SETPOWERMETERCALIBRCURRENT20A);
+                    sendUniversalCommandLUMiCHARGER((UInt16)lumichIdServiceNumericUpDown.Value, (ushort)UniversalCommandLUMiCHARGER.setCalibCurrent20A);
                 }
                 else
                 {
-                    sendUniversalCommandLUMiCHARGER((UInt16)lumichIdServiceNumericUpDown.Value, CommandNumberLUMICHARGER.SETPOWERMETERCALIBRCURRENT40A);
+                    sendUniversalCommandLUMiCHARGER((UInt16)lumichIdServiceNumericUpDown.Value, (ushort)UniversalCommandLUMiCHARGER.setCalibCurrent40A);
                 }
                 enableControlButtons();
             }

@@ -408,7 +408,7 @@ namespace ZenreLia.Classes
             }
         }
 
-        public string getValue(bool shortMsg, int index)
+        public string getValue(bool shortMsg, int index = -1)
         {
             var value = this.value;
             var status = this.dali2DataStatus;
@@ -549,7 +549,7 @@ namespace ZenreLia.Classes
         /// Only the transfer status picks the colour; masked values stay black like normal
         /// readings.
         /// </summary>
-        public Color getColorForValue(int valueIndex)
+        public Color getColorForValue(int valueIndex = -1)
         {
             var recDataStatus = this.recDataStatus;
             if (valueIndex >= 0)

@@ -371,7 +371,7 @@ namespace ZenreLia.Classes
             return result;
         }
 
-        public string getMultiDriverModeStatusesData(byte count, byte data1, byte data2, byte messAddress, bool mesConnected, bool seakMode, byte secondaryAddress)
+        public string getMultiDriverModeStatusesData(byte count, byte data1, byte data2, byte messAddress, bool mesConnected, bool seakMode, byte secondaryAddress = 0)
         {
             string result = "";
             // The high nibble of count holds the expected driver count and the low nibble the
