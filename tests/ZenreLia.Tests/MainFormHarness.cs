@@ -1,0 +1,112 @@
+using System;
+using System.IO;
+using System.IO.Ports;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+using ZenreLia.Classes;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ZenreLia.Tests
+{
+    /// <summary>
+    /// The program's main window as Program.Main starts it, connected to a device stand-in. The
+    /// device detection that opens by itself at start is cancelled, and the window connects as
+    /// the detection dialog's Connect does (connectOnSerialPort). Controls and members are
+    /// reached by their names, as a user reaches them through the window.
+    /// </summary>
+    public class MainFormHarness : IDisposable
+    {
+        public StandIn Device { get; }
+        public MainForm Form { get; }
+
+        /// <summary>
+        /// registers: the stand-in's start values; null takes stubs/DeviceStandIn/registers.txt.
+        /// </summary>
+        public MainFormHarness(string registers = null)
+        {
+            Device = new StandIn(registers ?? File.ReadAllText(Path.Combine(SerialLine.RepositoryFolder, "stubs", "DeviceStandIn", "registers.txt")));
+            // Program.Main runs from the program's folder, where the powermeter window loads
+            // Fonts/conman.regular.ttf; under the test host Application.StartupPath is the host's
+            // folder, so the font is put there too.
+            string font = Path.Combine(Application.StartupPath, "Fonts", "conman.regular.ttf");
+            if (!File.Exists(font))
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(font));
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Fonts", "conman.regular.ttf"), font);
+            }
+            Form = new MainForm();
+            System.Windows.Forms.Timer closeDetection = new System.Windows.Forms.Timer { Interval = 50 };
+            closeDetection.Tick += (sender, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (form is ModbusCommSettingForm)
+                    {
+                        form.DialogResult = DialogResult.Cancel;
+                    }
+                }
+            };
+            closeDetection.Start();
+            Form.Show();
+            Pump(500);
+            closeDetection.Stop();
+            Call("connectOnSerialPort", Device.ProgramEnd, (byte)1, DeviceType.JALVIRO, 9600, Parity.None, StopBits.One);
+        }
+
+        public T Get<T>(string name)
+        {
+            return (T)typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(Form);
+        }
+
+        public object Call(string method, params object[] arguments)
+        {
+            return typeof(MainForm).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, arguments);
+        }
+
+        /// <summary>
+        /// Brings the control's tab pages to the front, as a user does before using it.
+        /// </summary>
+        public T Show<T>(string name) where T : Control
+        {
+            T control = Get<T>(name);
+            for (Control child = control; child.Parent != null; child = child.Parent)
+            {
+                if (child is TabPage && child.Parent is TabControl)
+                {
+                    ((TabControl)child.Parent).SelectedTab = (TabPage)child;
+                }
+            }
+            Pump(50);
+            return control;
+        }
+
+        public void Click(string buttonName)
+        {
+            Show<Button>(buttonName).PerformClick();
+            Pump(100);
+        }
+
+        /// <summary>
+        /// Runs the window's messages for a while, so its timers tick and posted events arrive.
+        /// </summary>
+        public static void Pump(int milliseconds)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        public void Dispose()
+        {
+            Form.Dispose();
+            Device.Dispose();
+        }
+    }
+}
