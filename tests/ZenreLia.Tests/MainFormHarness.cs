@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.IO.Ports;
 using System.Linq;
@@ -20,8 +21,23 @@ namespace ZenreLia.Tests
     /// </summary>
     public class MainFormHarness : IDisposable
     {
+        private readonly System.Windows.Forms.Timer dialogWatcher = new System.Windows.Forms.Timer { Interval = 50 };
+
         public StandIn Device { get; }
         public MainForm Form { get; }
+
+        /// <summary>
+        /// Every dialog the window opened, in order: a message box as its text, another window
+        /// as its type name.
+        /// </summary>
+        public List<string> Dialogs { get; } = new List<string>();
+
+        /// <summary>
+        /// Answers a dialog the window opens; it returns false to leave the dialog open for now.
+        /// Unset, a message box is answered with its first button (OK or Yes) and any other
+        /// window is cancelled, as the device detection that opens at start is.
+        /// </summary>
+        public Func<Form, bool> OnDialog { get; set; }
 
         /// <summary>
         /// registers: the stand-in's start values; null takes stubs/DeviceStandIn/registers.txt.
@@ -39,22 +55,44 @@ namespace ZenreLia.Tests
                 File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Fonts", "conman.regular.ttf"), font);
             }
             Form = new MainForm();
-            System.Windows.Forms.Timer closeDetection = new System.Windows.Forms.Timer { Interval = 50 };
-            closeDetection.Tick += (sender, e) =>
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (form is ModbusCommSettingForm)
-                    {
-                        form.DialogResult = DialogResult.Cancel;
-                    }
-                }
-            };
-            closeDetection.Start();
+            dialogWatcher.Tick += (sender, e) => answerDialogs();
+            dialogWatcher.Start();
             Form.Show();
             Pump(500);
-            closeDetection.Stop();
             Call("connectOnSerialPort", Device.ProgramEnd, (byte)1, DeviceType.JALVIRO, 9600, Parity.None, StopBits.One);
+        }
+
+        private void answerDialogs()
+        {
+            foreach (Form dialog in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (dialog == Form || !dialog.Visible || !dialog.Modal)
+                {
+                    continue;
+                }
+                FieldInfo message = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                string name = message != null ? (string)message.GetValue(dialog) : dialog.GetType().Name;
+                if (OnDialog != null)
+                {
+                    if (!OnDialog(dialog))
+                    {
+                        continue;
+                    }
+                }
+                else
+                {
+                    Button first = dialog.Controls.OfType<Button>().OrderBy(button => button.Left).FirstOrDefault();
+                    if (message != null && first != null)
+                    {
+                        first.PerformClick();
+                    }
+                    else
+                    {
+                        dialog.DialogResult = DialogResult.Cancel;
+                    }
+                }
+                Dialogs.Add(name);
+            }
         }
 
         public T Get<T>(string name)
@@ -106,6 +144,7 @@ namespace ZenreLia.Tests
         public void Dispose()
         {
             Form.Dispose();
+            dialogWatcher.Stop();
             Device.Dispose();
         }
     }

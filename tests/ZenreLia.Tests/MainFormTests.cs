@@ -16,5 +16,44 @@ namespace ZenreLia.Tests
                 Assert.Equal("SSI3-Async |", program.Get<ToolStripStatusLabel>("ssiTypeToolStripStatusLabel").Text);
             }
         }
+
+        [Fact]
+        public void PollTickFillsTheLabels()
+        {
+            using (MainFormHarness program = new MainFormHarness())
+            {
+                MainFormHarness.Pump(2500);
+                Assert.Equal("1 °C", program.Get<Label>("temperatureValueLabel").Text);
+                Assert.Equal("230 V", program.Get<Label>("voltageValueLabel").Text);
+                Assert.Equal("0.43 A", program.Get<Label>("currentValueLabel").Text);
+                Assert.Equal("230 V", program.Get<Label>("analogVoltageValueLabel").Text);
+            }
+        }
+
+        [Fact]
+        public void MeasureCurrentShowsTheMeasuredCurrent()
+        {
+            using (MainFormHarness program = new MainFormHarness())
+            {
+                program.Click("measureCurrentButton");
+                Assert.Contains("start 18 values 0", program.Device.Writes);
+                Assert.Equal("0.43 A", program.Get<Label>("analogCurrentValueLabel").Text);
+            }
+        }
+
+        [Fact]
+        public void ExitIsRefusedWhileATestRuns()
+        {
+            using (MainFormHarness program = new MainFormHarness())
+            {
+                System.Reflection.FieldInfo testInProgress = typeof(MainForm).GetField("isSomeTestInProgress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                testInProgress.SetValue(program.Form, true);
+                program.Get<ToolStripMenuItem>("exitToolStripMenuItem").PerformClick();
+                MainFormHarness.Pump(300);
+                Assert.Contains("Cannot quit application during test in progress.", program.Dialogs);
+                Assert.True(program.Form.Visible);
+                testInProgress.SetValue(program.Form, false);
+            }
+        }
     }
 }
