@@ -338,6 +338,8 @@ namespace ZenreLia
                                     ssr500PowermeterDataTextboxes[j].Text = "data error";
                                     ssr500ToolTip.SetToolTip(ssr500PowermeterDataTextboxes[j], "DATA ERROR");
                                 }
+                                // A failed value still takes its bytes, so the next value is read from its own.
+                                index += (j == 0) ? 1 : 2;
                             }                                    
                         }
                     }
