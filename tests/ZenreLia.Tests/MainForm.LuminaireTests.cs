@@ -241,7 +241,6 @@ namespace ZenreLia.Tests
             Assert.Equal(new[] { "start 96 values 0 0" }, writesOf("setDaliInterfaceButton", p =>
             {
                 check(p, "daliInterfaceDeactivateRadioButton");
-                answer(DialogResult.Yes);
             }));
         }
 
@@ -315,23 +314,6 @@ namespace ZenreLia.Tests
                 Assert.Equal(new[] { "start 263 values 3 0", "start 38 values 3 14 14" }, program.Device.Writes.Skip(before));
                 Assert.Equal("45", program.Get<TextBox>("ecostreetSequenceIdTextBox").Text);
             }
-        }
-
-        /// <summary>
-        /// Answers the next message box as a user does.
-        /// </summary>
-        private static void answer(DialogResult result)
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (sender, e) =>
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    timer.Stop();
-                    form.DialogResult = result;
-                }
-            };
-            timer.Start();
         }
     }
 }

@@ -6,11 +6,6 @@ namespace ZenreLia.Tests
 {
     public class MainFormMotionTests
     {
-        private static string registers(string lines)
-        {
-            return File.ReadAllText(Path.Combine(SerialLine.RepositoryFolder, "stubs", "DeviceStandIn", "registers.txt")) + lines;
-        }
-
         [Fact]
         public void SetMotionModeWritesTheInstructionOfTheChosenTarget()
         {
@@ -58,7 +53,7 @@ namespace ZenreLia.Tests
         {
             // 130 and 131 are also read when connecting (10 and 20 there): they read as no
             // motion with status 10 and 20; 132 and 133 are free
-            using (MainFormHarness program = new MainFormHarness(registers("132 0x0101\n133 0x0000\n")))
+            using (MainFormHarness program = new MainFormHarness("132 0x0101\n133 0x0000\n"))
             {
                 program.Show<NumericUpDown>("lampIdOneLuminaireMotionCheckNumericUpDown").Value = 5;
                 program.Click("getMotionAndStatusFomOneLuminaireButton");

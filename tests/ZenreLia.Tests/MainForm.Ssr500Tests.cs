@@ -11,37 +11,6 @@ namespace ZenreLia.Tests
     /// </summary>
     public class MainFormSsr500Tests
     {
-        /// <summary>
-        /// The reply registers from 120 overlap registers that connecting reads (122 = SSI3 reads
-        /// as a third item with status LAMP_ERROR, 123/124 and 127-131 likewise), so only 120,
-        /// 121, 125, 126, 132 and 133 are given here; the others are the error paths.
-        /// </summary>
-        private static string registers(string lines)
-        {
-            return File.ReadAllText(Path.Combine(SerialLine.RepositoryFolder, "stubs", "DeviceStandIn", "registers.txt")) + lines;
-        }
-
-        /// <summary>
-        /// Clicks a button that opens the report window and returns the report, closing the window.
-        /// </summary>
-        private static string report(MainFormHarness program, string button)
-        {
-            string text = null;
-            System.Windows.Forms.Timer close = new System.Windows.Forms.Timer { Interval = 50 };
-            close.Tick += (sender, e) =>
-            {
-                foreach (ShowReceivedDataForm form in Application.OpenForms.OfType<ShowReceivedDataForm>().ToList())
-                {
-                    text = form.Controls.Find("dataRichTextBox", true)[0].Text;
-                    form.Close();
-                }
-            };
-            close.Start();
-            program.Click(button);
-            close.Stop();
-            return text;
-        }
-
         private static void oneLuminaire(MainFormHarness program, int id)
         {
             program.Show<RadioButton>("luminaireIdSSR500RadioButton").Checked = true;
@@ -102,15 +71,15 @@ namespace ZenreLia.Tests
             // basic set, one register per item from 120: 0x8A = active power check at 10 %,
             // 0x52 = 2 of 5 errors for permanent switch off
             string lines = "\n125 0x8A01\n133 0x5201\n";
-            using (MainFormHarness program = new MainFormHarness(registers(lines)))
+            using (MainFormHarness program = new MainFormHarness(lines))
             {
                 oneLuminaire(program, 4);
-                string parameters = report(program, "getSSRParametersButton");
+                string parameters = program.ClickForReport("getSSRParametersButton");
                 Assert.Equal("start 38 values 4 1 16", program.Device.Writes.Last());
                 Assert.Contains("Voltage check: Failed to get data (LAMP_ERROR)\n", parameters);
                 Assert.Contains("Active power check: Enabled (10% tolerance)\n", parameters);
                 Assert.Contains("Errors for permanent switch off: 2/5\n", parameters);
-                Assert.Equal(parameters, report(program, "showLastSSR500ParametersButton"));
+                Assert.Equal(parameters, program.ClickForReport("showLastSSR500ParametersButton"));
             }
         }
 
@@ -119,7 +88,7 @@ namespace ZenreLia.Tests
         {
             // PF 0x5F = 0.95; P without data; I 0x04E2 = 1.25 A
             string lines = "\n120 0x5F01\n121 0x0000\n125 0x0401\n126 0xE201\n";
-            using (MainFormHarness program = new MainFormHarness(registers(lines)))
+            using (MainFormHarness program = new MainFormHarness(lines))
             {
                 oneLuminaire(program, 4);
                 program.Click("getPowermeterDataSSR500Button");
@@ -135,7 +104,7 @@ namespace ZenreLia.Tests
         {
             // power factor 0x57 = 0.87; light source voltage without data
             string lines = "\n120 0x5701\n121 0x0000\n";
-            using (MainFormHarness program = new MainFormHarness(registers(lines)))
+            using (MainFormHarness program = new MainFormHarness(lines))
             {
                 program.Show<NumericUpDown>("lampIdDali2NumericUpDown").Value = 9;
                 program.Get<CheckBox>("dali2ControlGearPowerFactorCheckBox").Checked = true;
@@ -172,7 +141,7 @@ namespace ZenreLia.Tests
             // battery charge 127 of 254; emergency status 0x05; the emergency level is the item
             // from 122, with status LAMP_ERROR
             string lines = "\n120 0x7F01\n121 0x0501\n";
-            using (MainFormHarness program = new MainFormHarness(registers(lines)))
+            using (MainFormHarness program = new MainFormHarness(lines))
             {
                 program.Show<RadioButton>("oneLuminaireEmergLightsRadioButton").Checked = true;
                 program.Get<NumericUpDown>("emergencyLightsLuminaireIDNumericUpDown").Value = 6;

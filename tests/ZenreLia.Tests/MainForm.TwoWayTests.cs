@@ -17,27 +17,6 @@ namespace ZenreLia.Tests
             program.Get<NumericUpDown>(name).Value = value;
         }
 
-        /// <summary>
-        /// Clicks the button and returns the text of the report window it shows modally, which
-        /// a timer reads and closes.
-        /// </summary>
-        private static string ClickForReport(MainFormHarness program, string button)
-        {
-            string report = null;
-            Timer close = new Timer { Interval = 50 };
-            close.Tick += (sender, e) =>
-            {
-                foreach (ShowReceivedDataForm form in Application.OpenForms.OfType<ShowReceivedDataForm>().ToList())
-                {
-                    report = form.Controls.Find("dataRichTextBox", true)[0].Text;
-                    form.Close();
-                }
-            };
-            close.Start();
-            program.Click(button);
-            close.Stop();
-            return report;
-        }
 
         private static void PumpUntil(Func<bool> done)
         {
@@ -82,7 +61,7 @@ namespace ZenreLia.Tests
             using (MainFormHarness program = new MainFormHarness())
             {
                 Set(program, "endIdLuminaireCheckNumericUpDown", 4);
-                string report = ClickForReport(program, "getStatusFromMultipleLuminairesButton");
+                string report = program.ClickForReport("getStatusFromMultipleLuminairesButton");
                 Assert.Contains("start 15 values 1 4", program.Device.Writes);
                 Assert.Contains("Requested ID:   4 | Received ID:   4 Status: OK", report);
             }
@@ -94,7 +73,7 @@ namespace ZenreLia.Tests
             using (MainFormHarness program = new MainFormHarness())
             {
                 Set(program, "endIdLuminaireCheckNumericUpDown", 3);
-                string report = ClickForReport(program, "getLevelAndStatusFromMultipleLuminairesButton");
+                string report = program.ClickForReport("getLevelAndStatusFromMultipleLuminairesButton");
                 Assert.Contains("start 43 values 1 3", program.Device.Writes);
                 Assert.Contains("Requested ID:   1 | Received level:  50% Status: OK", report);
                 Assert.Contains("Requested ID:   2 | NO_DATA_RECEIVED", report);
@@ -131,8 +110,7 @@ namespace ZenreLia.Tests
         [Fact]
         public void EchoTestWithoutReply()
         {
-            string registers = File.ReadAllText(Path.Combine(SerialLine.RepositoryFolder, "stubs", "DeviceStandIn", "registers.txt")) + "\n119 0xA500\n";
-            using (MainFormHarness program = new MainFormHarness(registers))
+            using (MainFormHarness program = new MainFormHarness("119 0xA500\n"))
             {
                 program.Click("performEchoTestButton");
                 Assert.Equal("No data received", program.Get<TextBox>("receivedEchoByteTextBox").Text);
@@ -186,11 +164,11 @@ namespace ZenreLia.Tests
         {
             using (MainFormHarness program = new MainFormHarness())
             {
-                string report = ClickForReport(program, "prepareDravinixParametersButton");
+                string report = program.ClickForReport("prepareDravinixParametersButton");
                 Assert.Contains("start 263 values 1 0", program.Device.Writes);
                 Assert.Contains("start 38 values 1 1 16", program.Device.Writes);
                 Assert.Contains("DALI driver mode: One driver", report);
-                Assert.Equal(report, ClickForReport(program, "showLastDravinixParametersButton"));
+                Assert.Equal(report, program.ClickForReport("showLastDravinixParametersButton"));
             }
         }
 
@@ -252,7 +230,7 @@ namespace ZenreLia.Tests
             using (MainFormHarness program = new MainFormHarness())
             {
                 program.Get<RadioButton>("powerFromD4iIDsRangeRadioButton").Checked = true;
-                string report = ClickForReport(program, "getPowerFromD4iButton");
+                string report = program.ClickForReport("getPowerFromD4iButton");
                 Assert.Contains("start 94 values 1 2", program.Device.Writes);
                 Assert.Contains("Requested ID:   1 | Power: " + 123.4.ToString("0.0") + " W", report);
             }

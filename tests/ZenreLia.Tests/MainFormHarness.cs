@@ -27,8 +27,8 @@ namespace ZenreLia.Tests
         public MainForm Form { get; }
 
         /// <summary>
-        /// Every dialog the window opened, in order: a message box as its text, another window
-        /// as its type name.
+        /// Every dialog the window opened, in order: a message box as its text, a report window
+        /// (ShowReceivedDataForm) as the report it showed, another window as its type name.
         /// </summary>
         public List<string> Dialogs { get; } = new List<string>();
 
@@ -40,11 +40,12 @@ namespace ZenreLia.Tests
         public Func<Form, bool> OnDialog { get; set; }
 
         /// <summary>
-        /// registers: the stand-in's start values; null takes stubs/DeviceStandIn/registers.txt.
+        /// The stand-in starts from stubs/DeviceStandIn/registers.txt; extraRegisters are lines in
+        /// the same form that a test adds or overrides.
         /// </summary>
-        public MainFormHarness(string registers = null)
+        public MainFormHarness(string extraRegisters = "")
         {
-            Device = new StandIn(registers ?? File.ReadAllText(Path.Combine(SerialLine.RepositoryFolder, "stubs", "DeviceStandIn", "registers.txt")));
+            Device = new StandIn(File.ReadAllText(Path.Combine(SerialLine.RepositoryFolder, "stubs", "DeviceStandIn", "registers.txt")) + "\n" + extraRegisters);
             // Program.Main runs from the program's folder, where the powermeter window loads
             // Fonts/conman.regular.ttf; under the test host Application.StartupPath is the host's
             // folder, so the font is put there too.
@@ -71,7 +72,9 @@ namespace ZenreLia.Tests
                     continue;
                 }
                 FieldInfo message = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                string name = message != null ? (string)message.GetValue(dialog) : dialog.GetType().Name;
+                string name = message != null ? (string)message.GetValue(dialog)
+                    : dialog is ShowReceivedDataForm ? dialog.Controls.Find("dataRichTextBox", true)[0].Text
+                    : dialog.GetType().Name;
                 if (OnDialog != null)
                 {
                     if (!OnDialog(dialog))
@@ -126,6 +129,16 @@ namespace ZenreLia.Tests
         {
             Show<Button>(buttonName).PerformClick();
             Pump(100);
+        }
+
+        /// <summary>
+        /// Clicks the button and returns the report its job showed in the report window.
+        /// </summary>
+        public string ClickForReport(string buttonName)
+        {
+            int before = Dialogs.Count;
+            Click(buttonName);
+            return Dialogs.Skip(before).LastOrDefault();
         }
 
         /// <summary>
