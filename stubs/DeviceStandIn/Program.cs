@@ -3,7 +3,9 @@
 // only keeps 65536 holding registers and 65536 coils in memory, starts the registers from a
 // text file (registers.txt), stores what is written (functions 16 and 5), answers reads
 // from memory (functions 3 and 1), and prints one line per request so a tester sees what
-// the program sent. Frames for other slave addresses and frames with a bad CRC are
+// the program sent. As on the controller, a register address written is a command or a
+// setting, not the reply read at the same address (writing 100 sets a DMX fade time, reading
+// 100 gives the state), so written registers are kept apart from the ones reads answer from. Frames for other slave addresses and frames with a bad CRC are
 // ignored; other function codes get exception reply 1 (illegal function).
 //
 // Usage: mono DeviceStandIn.exe PORT [--address 1] [--baud 9600] [--databits 8]
@@ -19,6 +21,7 @@ namespace DeviceStandIn
     public static class Program
     {
         private static readonly ushort[] registers = new ushort[65536];
+        private static readonly ushort[] writtenRegisters = new ushort[65536];
         private static readonly bool[] coils = new bool[65536];
         private static byte slaveAddress = 1;
 
@@ -242,8 +245,8 @@ namespace DeviceStandIn
                     {
                         for (int i = 0; i < count; i++)
                         {
-                            registers[start + i] = (ushort)((frame[7 + 2 * i] << 8) | frame[8 + 2 * i]);
-                            values.Add(registers[start + i].ToString());
+                            writtenRegisters[start + i] = (ushort)((frame[7 + 2 * i] << 8) | frame[8 + 2 * i]);
+                            values.Add(writtenRegisters[start + i].ToString());
                         }
                         reply.AddRange(new[] { frame[2], frame[3], frame[4], frame[5] });
                     }

@@ -268,13 +268,14 @@ namespace ZenreLia.Tests
             }));
         }
 
-        [Fact(Skip = "the stand-in keeps this command write (register 100) as its device state register, so the state reads 0 afterwards and the write is reported failed")]
+        [Fact]
         public void SetsTheDmxFadeTime()
         {
+            // Channels 1 to 4 start ticked; 2 and 4 are unticked, so the mask is channels 1 and 3.
             Assert.Equal(new[] { "start 100 values 0 5 15" }, writesOf("setDMXFadeTimeButton", p =>
             {
-                check(p, "channel1DMXFadeCheckBox");
-                check(p, "channel3DMXFadeCheckBox");
+                p.Get<CheckBox>("channel2DMXFadeCheckBox").Checked = false;
+                p.Get<CheckBox>("channel4DMXFadeCheckBox").Checked = false;
                 set(p, "fadeTimeDMXBasicSettNumericUpDown", 1500);
             }));
         }
