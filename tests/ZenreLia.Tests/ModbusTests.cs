@@ -36,6 +36,23 @@ namespace ZenreLia.Tests
         }
 
         [Fact]
+        public void WriteReachesTheDeviceAndSucceeds()
+        {
+            using (StandIn device = new StandIn("100 0x8001\n"))
+            {
+                NModbus4Communication modbus = open(device);
+                Assert.Equal(DeviceState.OK, modbus.getState());
+                modbus.WriteInstructionType = WriteInstruction.DIMM_ID;
+                modbus.LampId = 5;
+                modbus.Level = 40;
+                modbus.executeWriteInstructionForLuminaire();
+                Assert.Equal(InstructionExecutionState.Successful, modbus.InstructionExecutionState);
+                Assert.Equal(new[] { "start 2 values 5 40" }, device.Writes);
+                modbus.Close();
+            }
+        }
+
+        [Fact]
         public void CorruptReplyFailsWithoutCountingATimeout()
         {
             using (ScriptedDevice device = new ScriptedDevice(request => new byte[] { 1, 3, 2, 0x80, 0x01 }, request => true))
@@ -77,6 +94,11 @@ namespace ZenreLia.Tests
                 Assert.Equal(1, modbus.TimeoutCounter);
                 modbus.getSoftwareVersion();
                 Assert.Equal(InstructionExecutionState.FailedToSentData, modbus.InstructionExecutionState);
+                // A write is sent only to a device that reports it is ready.
+                modbus.WriteInstructionType = WriteInstruction.DIMM_BROADCAST;
+                modbus.executeWriteInstructionForLuminaire();
+                Assert.Equal(InstructionExecutionState.PNTnotReady, modbus.InstructionExecutionState);
+                Assert.Empty(device.Writes);
                 modbus.Close();
             }
         }
