@@ -943,11 +943,11 @@ namespace ZenreLia
             {
                 if (check)
                 {
-                    scenesDataGridView.Rows[i].Cells[7].Value = 1;
+                    scenesDataGridView.Rows[i].Cells[7].Value = true;
                 }
                 else
                 {
-                    scenesDataGridView.Rows[i].Cells[7].Value = 0;
+                    scenesDataGridView.Rows[i].Cells[7].Value = false;
                 }
                 // Values are written to the cell and to the scene list, so they stay the same
                 // without waiting for the grid to commit its edit.
