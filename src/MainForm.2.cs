@@ -137,6 +137,7 @@ namespace ZenreLia
                 if (mainTabControl.TabPages.Contains(serviceTabPage))
                 {
                     mainTabControl.TabPages.Remove(serviceTabPage);
+                    showPFAutoCorrectionSettingsButton.Visible = false;
                 }
 
                 // For the measuring-temperature variant, deviceTabPage is removed and added again

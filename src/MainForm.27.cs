@@ -425,7 +425,7 @@ namespace ZenreLia
 				// serves all command buttons. The Tag must hold a value Convert.ToUInt16 accepts,
 				// or the click throws.
 				ushort controlCommand = Convert.ToUInt16(((Button)sender).Tag);
-				sendDaliEmergencyControlCommand((ushort)emergencyLightsLuminaireIDNumericUpDown.Value, controlCommand);
+				sendDaliEmergencyControlCommand(oneLuminaireEmergLightsRadioButton.Checked ? (ushort)emergencyLightsLuminaireIDNumericUpDown.Value : (ushort)0, controlCommand);
 				enableControlButtons();
 			}
 			else

@@ -258,6 +258,10 @@ namespace ZenreLia
                 // timeouts counted on an earlier connection are not carried over.
                 modbus.TimeoutCounter = 0;
                 saveCommSettings = Form.SaveCommSettings;
+                if (saveCommSettings)
+                {
+                    saveCommunicationSettings();
+                }
                 List<string> serialPortNames = System.IO.Ports.SerialPort.GetPortNames().ToList();
                 ornoSerialPort1ComboBox.Items.Clear();
                 ornoSerialPort2ComboBox.Items.Clear();

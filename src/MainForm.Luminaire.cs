@@ -49,6 +49,8 @@ namespace ZenreLia
                 daliFadeTimeComboBox.Enabled = false;
                 ffadeStepNumericUpDown.Enabled = true;
             }
+            daliFadeTimeComboBox.Visible = daliFadeTimeRadioButton.Checked;
+            ffadeStepNumericUpDown.Visible = !daliFadeTimeRadioButton.Checked;
         }
 
         private void assignIdButton_Click(object sender, EventArgs e)

@@ -179,7 +179,7 @@ namespace ZenreLia
             if (hasAnalogMeasurement)
             {
                 analogCurrentVoltagePanel.Controls.Add(measureCurrentButton);
-                measureCurrentButton.Location = new Point(readDataFromOrno ? 242 : 182, 12);
+                measureCurrentButton.Location = new Point((readDataFromOrno ? analogCurrentDiffLabel : analogCurrentValueLabel).Right + 3, 12);
             }
             else
             {

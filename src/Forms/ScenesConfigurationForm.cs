@@ -380,7 +380,12 @@ namespace ZenreLia.Forms
             {
                 tcValueTcModeTrackBar.Value = (tcValueTcModeTrackBarValue + 1) * 100;
             }
-            tcValueTcModeNumericUpDown.Value = tcValueTcModeTrackBar.Value;
+            // A typed value above the slider's range stays in the box while the slider is pegged
+            // at its maximum.
+            if (tcValueTcModeTrackBar.Value < tcValueTcModeTrackBar.Maximum || tcValueTcModeNumericUpDown.Value < tcValueTcModeTrackBar.Maximum)
+            {
+                tcValueTcModeNumericUpDown.Value = tcValueTcModeTrackBar.Value;
+            }
         }
 
         private void TcValueTcModeNumericUpDown_ValueChanged(object sender, EventArgs e)

@@ -40,6 +40,8 @@ namespace ZenreLia.Tests
             using (ModbusCommSettingForm form = scan(device, 1, 3))
             {
                 Assert.Equal(new object[] { device.ProgramEnd + ": Address 2 (JALVIRO device) | Fw: 5.12" }, control<ListBox>(form, "devicesFoundListBox").Items.Cast<object>());
+                ListBox list = control<ListBox>(form, "devicesFoundListBox");
+                Assert.True(TextRenderer.MeasureText("/dev/ttyUSB0: Address 247 (LUMiCHARGER_RS485 device) | Fw: 5.12", list.Font).Width <= list.ClientSize.Width);
                 control<Button>(form, "okButton").PerformClick();
                 Assert.Equal(DialogResult.OK, form.DialogResult);
                 Assert.Equal(2, form.DeviceAddress);

@@ -62,6 +62,7 @@ namespace ZenreLia.Tests
             {
                 check(p, "ssiFadeTypeRadioButton");
                 Assert.False(p.Get<ComboBox>("daliFadeTimeComboBox").Enabled);
+                Assert.False(p.Get<ComboBox>("daliFadeTimeComboBox").Visible);
                 set(p, "ffadeStepNumericUpDown", 37);
                 Assert.Equal(40, p.Get<NumericUpDown>("ffadeStepNumericUpDown").Value);
                 set(p, "lampIdFadeStepNumericUpDown", 0);

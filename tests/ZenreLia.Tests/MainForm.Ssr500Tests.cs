@@ -129,9 +129,11 @@ namespace ZenreLia.Tests
                 program.Click("stopEmergencyLumIdentificationButton");
                 program.Click("emergencyCmdStartDurationTestButton");
                 program.Click("emergencyCmdStopTestButton");
+                program.Get<RadioButton>("allLuminairesEmergLightsRadioButton").Checked = true;
+                program.Click("emergencyCmdStopTestButton");
                 string[] writes = program.Device.Writes.ToArray();
                 Assert.StartsWith("start 91 values 6 1 60 ", writes[0]);
-                Assert.Equal(new[] { "start 92 values 6", "start 89 values 6 4", "start 89 values 6 5" }, writes.Skip(1));
+                Assert.Equal(new[] { "start 92 values 6", "start 89 values 6 4", "start 89 values 6 5", "start 89 values 0 5" }, writes.Skip(1));
             }
         }
 

@@ -244,6 +244,7 @@ namespace ZenreLia.Tests
                 program.Click("getResponseTimerOffsetButton");
                 Assert.True(program.Get<RadioButton>("pfCorrectionManualServiceRadioButton").Checked);
                 Assert.Equal(250, program.Get<NumericUpDown>("pfCorrectionManualValueNumericUpDown").Value);
+                Assert.False(program.Get<Button>("showPFAutoCorrectionSettingsButton").Visible);
             }
         }
 

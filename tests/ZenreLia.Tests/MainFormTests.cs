@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -15,6 +17,36 @@ namespace ZenreLia.Tests
                 Assert.Equal("Status: 0x0001 - OK", program.Get<ToolStripStatusLabel>("stateToolStripStatusLabel").Text);
                 Assert.Equal("SSI3-Async |", program.Get<ToolStripStatusLabel>("ssiTypeToolStripStatusLabel").Text);
             }
+        }
+
+        [Fact]
+        public void DetectionWithSaveTickedSavesTheCommunicationSettings()
+        {
+            string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\BRILETOR\\JALVIRO\\commSettings.dat";
+            File.Delete(file);
+            using (MainFormHarness program = new MainFormHarness())
+            {
+                bool done = false;
+                program.OnDialog = dialog =>
+                {
+                    if (done || !(dialog is ModbusCommSettingForm))
+                    {
+                        return false;
+                    }
+                    done = true;
+                    ComboBox ports = (ComboBox)dialog.Controls.Find("serialPortComboBox", true)[0];
+                    ports.Items.Add(program.Device.ProgramEnd);
+                    ports.SelectedItem = program.Device.ProgramEnd;
+                    ((NumericUpDown)dialog.Controls.Find("endAddressNumericUpDown", true)[0]).Value = 1;
+                    ((Button)dialog.Controls.Find("scanButton", true)[0]).PerformClick();
+                    ((CheckBox)dialog.Controls.Find("saveCommSettingsCheckBox", true)[0]).Checked = true;
+                    ((Button)dialog.Controls.Find("okButton", true)[0]).PerformClick();
+                    return true;
+                };
+                program.Get<ToolStripMenuItem>("deviceDetectionToolStripMenuItem").PerformClick();
+                Assert.Equal(new[] { program.Device.ProgramEnd, "9600", "None", "One", "1" }, File.ReadAllLines(file));
+            }
+            File.Delete(file);
         }
 
         [Fact]
@@ -38,6 +70,7 @@ namespace ZenreLia.Tests
                 program.Click("measureCurrentButton");
                 Assert.Contains("start 18 values 0", program.Device.Writes);
                 Assert.Equal("0.43 A", program.Get<Label>("analogCurrentValueLabel").Text);
+                Assert.True(program.Get<Button>("measureCurrentButton").Left >= program.Get<Label>("analogCurrentValueLabel").Right);
             }
         }
 
