@@ -1,7 +1,8 @@
 namespace ZenreLia.Classes
 {
     /// <summary>
-    /// Exception codes returned by the slave, numbered from 1.
+    /// Exception codes returned by the slave, numbered from 1; NULL_VALUE (0) means that no
+    /// exception code was returned.
     /// </summary>
     public enum ModbusSlaveErrorCode
     {

@@ -742,7 +742,7 @@ namespace ZenreLia.Classes
                     return;
                 }
 
-                // Counts OFF and TIMEOUT readings only. Other states never increase it.
+                // Counts NONE and TIMEOUT readings only. Other states never increase it.
                 int numberOfFailedCommunicationAttempts = 0;
                 while (true)
                 {
@@ -762,8 +762,8 @@ namespace ZenreLia.Classes
                     //zatim neni zmena status, pokracuj v cekani
                     if (state != DeviceState.CODING)
                     {
-                        // Up to 10 OFF or TIMEOUT readings are tolerated as transient. On the
-                        // 11th, the reading falls through and breaks the loop, because OFF and
+                        // Up to 10 NONE or TIMEOUT readings are tolerated as transient. On the
+                        // 11th, the reading falls through and breaks the loop, because NONE and
                         // TIMEOUT are not MEASURING. The result is Failed.
                         if (numberOfFailedCommunicationAttempts <= 10 && state == DeviceState.NONE)
                         {

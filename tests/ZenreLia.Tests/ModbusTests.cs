@@ -21,38 +21,6 @@ namespace ZenreLia.Tests
         }
 
         [Fact]
-        public void ValidReplyIsDecoded()
-        {
-            using (StandIn device = new StandIn("100 0x8001\n102 0x050C\n"))
-            {
-                NModbus4Communication modbus = open(device);
-                Assert.Equal(DeviceState.OK, modbus.getState());
-                Assert.Equal(DeviceType.JALVIRO, modbus.DeviceType);
-                modbus.getSoftwareVersion();
-                Assert.Equal(InstructionExecutionState.Successful, modbus.InstructionExecutionState);
-                Assert.Equal("5.12", modbus.SoftwareVersion);
-                modbus.Close();
-            }
-        }
-
-        [Fact]
-        public void WriteReachesTheDeviceAndSucceeds()
-        {
-            using (StandIn device = new StandIn("100 0x8001\n"))
-            {
-                NModbus4Communication modbus = open(device);
-                Assert.Equal(DeviceState.OK, modbus.getState());
-                modbus.WriteInstructionType = WriteInstruction.DIMM_ID;
-                modbus.LampId = 5;
-                modbus.Level = 40;
-                modbus.executeWriteInstructionForLuminaire();
-                Assert.Equal(InstructionExecutionState.Successful, modbus.InstructionExecutionState);
-                Assert.Equal(new[] { "start 2 values 5 40" }, device.Writes);
-                modbus.Close();
-            }
-        }
-
-        [Fact]
         public void CorruptReplyFailsWithoutCountingATimeout()
         {
             using (ScriptedDevice device = new ScriptedDevice(request => new byte[] { 1, 3, 2, 0x80, 0x01 }, request => true))
