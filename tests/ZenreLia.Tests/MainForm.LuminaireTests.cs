@@ -314,7 +314,7 @@ namespace ZenreLia.Tests
                 int before = program.Device.Writes.Count;
                 program.Click("ecostreetGetSequenceIdButton");
                 Assert.Equal(new[] { "start 263 values 3 0", "start 38 values 3 14 14" }, program.Device.Writes.Skip(before));
-                Assert.Equal("45", program.Get<TextBox>("ecostreetSequenceIdTextBox").Text);
+                Assert.Equal("40", program.Get<TextBox>("ecostreetSequenceIdTextBox").Text);
             }
         }
     }

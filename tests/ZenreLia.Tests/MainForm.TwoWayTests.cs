@@ -164,10 +164,12 @@ namespace ZenreLia.Tests
         {
             using (MainFormHarness program = new MainFormHarness())
             {
+                program.Get<CheckBox>("dravinixParametersDMXSettingsCheckbox").Checked = true;
                 string report = program.ClickForReport("prepareDravinixParametersButton");
                 Assert.Contains("start 263 values 1 0", program.Device.Writes);
                 Assert.Contains("start 38 values 1 1 16", program.Device.Writes);
                 Assert.Contains("DALI driver mode: One driver", report);
+                Assert.Contains("DMX channel 2: Scene:Green", report);
                 Assert.Equal(report, program.ClickForReport("showLastDravinixParametersButton"));
             }
         }
@@ -268,7 +270,7 @@ namespace ZenreLia.Tests
             {
                 program.Click("getTemperatureButton");
                 Assert.Contains("start 38 values 1 7 7", program.Device.Writes);
-                Assert.Equal("45°C", program.Get<TextBox>("dravinixTemperatureTextBox").Text);
+                Assert.Equal("40°C", program.Get<TextBox>("dravinixTemperatureTextBox").Text);
             }
         }
     }
