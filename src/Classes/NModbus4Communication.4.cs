@@ -1227,7 +1227,7 @@ namespace ZenreLia.Classes
                         rfid_bytes[3] = (Byte)holdingRegisters[5];
 
                         // RFID - UInt32
-                        rfid = Constants.getUInt32FromFourBytes(Constants.getBytes(holdingRegisters[2])[0], Constants.getBytes(holdingRegisters[2])[1], Constants.getBytes(holdingRegisters[3])[0], Constants.getBytes(holdingRegisters[3])[1]);
+                        rfid = Constants.getUInt32FromFourBytes(Constants.getBytes(holdingRegisters[2])[1], Constants.getBytes(holdingRegisters[3])[1], Constants.getBytes(holdingRegisters[4])[1], Constants.getBytes(holdingRegisters[5])[1]);
                     }
                     
 
@@ -1269,10 +1269,9 @@ namespace ZenreLia.Classes
             {
 
                 ushort start = 126;
-                // The 135 base is used only when both the major and the minor version reach their
-                // thresholds. Each part is compared on its own, so a higher major version with a
-                // lower minor version still reads from 126.
-                if (softwareMajorVersion >= Constants.majorVersionLumibox2023 && softwareMinorVersion >= Constants.minorVersionNewLumibox8BytesRFIDNewAsynchroFunction)
+                // The 135 base is used when the major version is above its threshold, or equal to
+                // it with the minor version reaching its threshold.
+                if (softwareMajorVersion > Constants.majorVersionLumibox2023 || (softwareMajorVersion == Constants.majorVersionLumibox2023 && softwareMinorVersion >= Constants.minorVersionNewLumibox8BytesRFIDNewAsynchroFunction))
                 {
                     start = 135;
                 }
@@ -1318,7 +1317,7 @@ namespace ZenreLia.Classes
                         rfid_bytes[7] = (Byte)holdingRegisters[9];
 
                         // RFID - UInt32
-                        rfid = Constants.getUInt32FromFourBytes(Constants.getBytes(holdingRegisters[2])[0], Constants.getBytes(holdingRegisters[2])[1], Constants.getBytes(holdingRegisters[3])[0], Constants.getBytes(holdingRegisters[3])[1]);
+                        rfid = Constants.getUInt32FromFourBytes(Constants.getBytes(holdingRegisters[2])[1], Constants.getBytes(holdingRegisters[3])[1], Constants.getBytes(holdingRegisters[4])[1], Constants.getBytes(holdingRegisters[5])[1]);
                     }
 
 
