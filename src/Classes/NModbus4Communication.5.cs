@@ -185,9 +185,9 @@ namespace ZenreLia.Classes
                 dravinixState = StatusRecData.NO_DATA_RECEIVED;
                 ushort[] result;
 
-                // Both the major and the minor version must meet their thresholds, so a higher
-                // major with a lower minor still uses the old register 0x78.
-                if (this.softwareMajorVersion >= Constants.majorVersionLumibox2023 && this.softwareMinorVersion >= Constants.minorVersionNewLumiboxDynamicShowSequence)
+                // A higher major version, or the threshold major with a minor version at or above
+                // its threshold, uses the new register; older firmware uses the old register 0x78.
+                if (this.softwareMajorVersion > Constants.majorVersionLumibox2023 || (this.softwareMajorVersion == Constants.majorVersionLumibox2023 && this.softwareMinorVersion >= Constants.minorVersionNewLumiboxDynamicShowSequence))
                 {
                      result = modbusMaster.ReadHoldingRegisters(DeviceAddress, 0x13D, 0x1);
                 }
