@@ -20,9 +20,7 @@ namespace ZenreLia.Classes
             //Tady pouze tak aby se neprekryvali jednotlive RFID a aby se do seznamu RFIDcek pridala RFIDcka
             foreach (RFID rfidInList in whitelist)
             {
-                // Comparison is case-sensitive, while contains() ignores case, so "ab" and "AB"
-                // can both be added yet both count as present.
-                if (rfidInList.ValueString.Equals(rfid))
+                if (rfidInList.ValueString.ToLower().Equals(rfid.ToLower()))
                 {
                     return;
                 }
@@ -61,7 +59,7 @@ namespace ZenreLia.Classes
             for (int i = whitelist.Count - 1; i >= 0; i--)
             {
                 RFID rfidInList = whitelist[i];
-                if (rfidInList.ValueString.Equals(rfidToRemove))
+                if (rfidInList.ValueString.ToLower().Equals(rfidToRemove.ToLower()))
                 {
                     whitelist.Remove(rfidInList);
                 }
