@@ -126,14 +126,19 @@ namespace ZenreLia.Forms
 
         private bool getRequestDataFromLuminaire()
         {
-            modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
-            // The worker thread sets InstructionExecutionState, and the loop below waits on that
-            // state while keeping the UI responsive.
-            new Thread(modbus.getDataFromID).Start();//startuje se metoda getDataFromID ovde se dobijaju podaci od svetiljke
-            while (modbus.InstructionExecutionState == InstructionExecutionState.InProgress)
+            int failedToSendDataCounter = 0;
+            do
             {
-                Application.DoEvents();
+                modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
+                // The worker thread sets InstructionExecutionState, and the loop below waits on that
+                // state while keeping the UI responsive.
+                new Thread(modbus.getDataFromID).Start();//startuje se metoda getDataFromID ovde se dobijaju podaci od svetiljke
+                while (modbus.InstructionExecutionState == InstructionExecutionState.InProgress)
+                {
+                    Application.DoEvents();
+                }
             }
+            while (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData && failedToSendDataCounter++ < Constants.failedToSentDataTimeout);
             if (modbus.InstructionExecutionState == InstructionExecutionState.Successful)
             {
                 modbus.Close();
@@ -142,7 +147,7 @@ namespace ZenreLia.Forms
             else if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData)
             {
                 //primer kada svetiljka nije skroz spremna kada se okaci PNT na nju
-                return getRequestDataFromLuminaire();
+                MessageBox.Show(Translations.getMessageForFailedToReadData(language, deviceName), Constants.applicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else if (modbus.InstructionExecutionState == InstructionExecutionState.Failed)
             {
