@@ -522,10 +522,9 @@ namespace ZenreLia
             }
             else if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData)
             {
-                // A FailedToSentData result makes this method call itself with no retry limit.
-                // While sending keeps failing, recursion continues until sending succeeds or the
-                // stack is exhausted.
-                getStateOfDevice();
+                // A FailedToSentData result is counted as a sending error. The next polling pass
+                // tries again.
+                errorSendingsCounter++;
             }
         }
 
@@ -546,7 +545,7 @@ namespace ZenreLia
             else if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData)
             {
                 // A failed send here does not retry the software version read. It falls back to a
-                // state read, which has its own unlimited retry on send failure.
+                // state read, which counts a sending error if its send also fails.
                 getStateOfDevice();
             }
         }
