@@ -593,6 +593,8 @@ namespace ZenreLia
                     }
                     enableControlButtons();
                 }
+                else
+                    enableControlButtons();
             }
             else
             {
