@@ -28,6 +28,7 @@ namespace ZenreLia
             DateTime lastTime = DateTime.Now.AddSeconds(-1 * ((int)intervalDMTAutoTestNumericUpDown.Value + 1));
             int counter = 0;
             int timeouts = 0;
+            bool isBusReleasedForPause = false;
 
             blockBackroundCommunication();
 
@@ -38,6 +39,7 @@ namespace ZenreLia
                 if (!isPausedTemperatureTesting && lastTime.AddSeconds((int)intervalDMTAutoTestNumericUpDown.Value) < DateTime.Now)
                 {
                     counter++;
+                    isBusReleasedForPause = false;
                     // temperatureMeasuringCounter is a field and keeps counting across test runs.
                     // counter is local and starts again at 1 for each run, and it limits the
                     // repeat count.
@@ -203,12 +205,18 @@ namespace ZenreLia
                     if (isPausedTemperatureTesting)  //if get pause between getting next values
                     {
                         unblockBackroundCommunication();
+                        isBusReleasedForPause = true;
                     }
                 }
                 else
                 {
                     // Idle wait between readings, and while paused. The 10 ms sleep stops a busy
                     // spin, and DoEvents keeps the button clicks working.
+                    if (isPausedTemperatureTesting && !isBusReleasedForPause)
+                    {
+                        unblockBackroundCommunication();
+                    }
+                    isBusReleasedForPause = isPausedTemperatureTesting;
                     Application.DoEvents();
                     Thread.Sleep(10);
                 }
@@ -437,10 +445,11 @@ namespace ZenreLia
                         }
                     }
 
-                    // If prepareDravinixParametersSetting fails, this line is skipped and the
-                    // control buttons stay disabled.
-                    enableControlButtons();
                 }
+
+                // This line also runs when prepareDravinixParametersSetting fails, so the
+                // control buttons are always enabled again.
+                enableControlButtons();
 
             }
             else
@@ -770,10 +779,10 @@ namespace ZenreLia
                             sdf.ShowDialog(); //Show information from Dravinix in a form dialog
                         }
                     }
-                    // As for parameters, a failed prepare step skips this line and the buttons
-                    // stay disabled.
-                    enableControlButtons();
                 }
+                // As for parameters, this line also runs when the prepare step fails, so the
+                // buttons are always enabled again.
+                enableControlButtons();
 
             }
             else
