@@ -500,10 +500,9 @@ namespace ZenreLia
         {
             DateTime now = DateTime.Now;
 
-            ssr500PowermeterTestingRichTextBox.Text = now.ToShortDateString() + " " + DateTime.Now.ToLongTimeString() +
-                " - Automatic SSR-500 powermeter testing started (Interval: " + ssr500IntervaTestingIntervalNumericUpDown.Value.ToString() + "s" +
-                ", Active power limit: " + ssr500ActivePowerLimitTestingNumericUpDown.Value.ToString() + " W)\n";
-            fileName = "logSSR500PowermeterTest_" + now.Year.ToString("0000") + now.Month.ToString("00") + now.Day.ToString("00") +
+            ssr500LampErrorTestingRichTextBox.Text = now.ToShortDateString() + " " + DateTime.Now.ToLongTimeString() +
+                " - Automatic SSR-500 lamp error testing started (Interval: " + ssr500IntervalLampErrorTestingNumericUpDown.Value.ToString() + "s)\n";
+            fileName = "logSSR500LampErrorTest_" + now.Year.ToString("0000") + now.Month.ToString("00") + now.Day.ToString("00") +
                 "_" + now.Hour.ToString("00") + now.Minute.ToString("00") + now.Second.ToString("00") + ".txt";
 
             isSSR500TestingInProgress = isSomeTestInProgress = true;
