@@ -163,8 +163,8 @@ namespace ZenreLia
             while (isFWUpgradeTestingInProgress)
             {
                 blockBackroundCommunication();
-                // If the port cannot be opened, the loop retries at once with no wait and no
-                // message, and background communication stays blocked.
+                // If the port cannot be opened, the loop waits the usual gap and retries with no
+                // message, releasing background communication in between.
                 if (modbus.SerialPort.IsOpen || modbus.Open(serialPortName, this.baudrate, 8, this.parity, this.stopbits, readTimeout, writeTimeout))
                 {
                     datTime = DateTime.Now;
@@ -217,6 +217,11 @@ namespace ZenreLia
                     // Gap between test runs; the next pass blocks background communication again.
                     activeSleep(3000);
                 }
+                else
+                {
+                    this.unblockBackroundCommunicationWithoutEnabling();
+                    activeSleep(3000);
+                }
             }
         }
 
@@ -247,7 +252,16 @@ namespace ZenreLia
             process.StartInfo.UseShellExecute = false;
             process.StartInfo.RedirectStandardOutput = true;
             process.StartInfo.RedirectStandardError = true;
-            process.Start();
+            try
+            {
+                process.Start();
+            }
+            catch (System.ComponentModel.Win32Exception ex)
+            {
+                fwUpgradeErrorText = ex.Message;
+                isFwUpgrading = false;
+                return;
+            }
             System.Threading.Tasks.Task.Factory.StartNew(() => this.ProcessOutputCharacters(process.StandardOutput));
             // Standard output is drained on a separate task because both streams are redirected;
             // if only one were read, the child could block once the other pipe buffer filled.
