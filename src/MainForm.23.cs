@@ -105,12 +105,12 @@ namespace ZenreLia
                         testStringCounter++;
                         autoTestStringCounter++;
 
-                        // With logging on, the whole line set of the response testing box is
+                        // With logging on, the whole line set of the progress box is
                         // written after every step.
                         if (logDataToFileResponseTestingCheckBox.Checked)
                         {
                             openOrCreateFileForLogging();
-                            writeLineToFileForLogging(responseTestingRichTextBox.Lines);
+                            writeLineToFileForLogging(responsePfCorectorTestingRichTextBox.Lines);
                         }
                     }
                     else
@@ -208,7 +208,7 @@ namespace ZenreLia
                         if (logDataToFileResponseTestingCheckBox.Checked)
                         {
                             openOrCreateFileForLogging();
-                            writeLineToFileForLogging(responseTestingRichTextBox.Lines);
+                            writeLineToFileForLogging(responsePfCorectorTestingRichTextBox.Lines);
                         }
 
                         // The increment is negated in descending mode so the loop condition above
