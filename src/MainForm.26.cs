@@ -45,7 +45,7 @@ namespace ZenreLia
                 blockBackroundCommunication();
                 if (modbus.SerialPort.IsOpen || modbus.Open(serialPortName, baudrate, 8, parity, stopbits, readTimeout, writeTimeout))
                 {
-                    if (referenceLuminaireSetting((ushort)referenceAutoTestingNumericUpDown.Value))
+                    if (referenceLuminaireSetting((ushort)referenceAutoTestingOneWayNumericUpDown.Value))
                     {
                         if (luminaireIdAutoAssigningTwoWay((ushort)lampIdAutoTestOneWayNumericUpDown.Value))
                         {
