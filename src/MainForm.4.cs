@@ -552,6 +552,7 @@ namespace ZenreLia
                 }
                 catch(Exception)
                 {
+                    getFailed = true;
 
                 }
                 
