@@ -1114,21 +1114,26 @@ namespace ZenreLia
 
 
         /// <summary>
-        /// Reads status from one luminaire. FailedToSentData retries recursively with no limit, so
-        /// a device that keeps failing to receive data keeps this method recursing on the UI
-        /// thread. Only Failed shows a message box, even during tests.
+        /// Reads status from one luminaire. FailedToSentData retries in a loop until the attempt
+        /// count exceeds Constants.failedToSentDataTimeout, then returns false. Only Failed shows a
+        /// message box, even during tests.
         /// </summary>
         private bool getStatusFromOneLuminaire(bool closePort)
         {
-            modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
-
-            Thread instructionThread = new Thread(modbus.getStatusDataFromOneLuminaire);
-            instructionThread.Start();
-
-            while (modbus.InstructionExecutionState == InstructionExecutionState.InProgress)
+            int failedToSendDataCounter = 0;
+            do
             {
-                Application.DoEvents();
+                modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
+
+                Thread instructionThread = new Thread(modbus.getStatusDataFromOneLuminaire);
+                instructionThread.Start();
+
+                while (modbus.InstructionExecutionState == InstructionExecutionState.InProgress)
+                {
+                    Application.DoEvents();
+                }
             }
+            while (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData && failedToSendDataCounter++ < Constants.failedToSentDataTimeout);
 
             if (modbus.InstructionExecutionState == InstructionExecutionState.Successful)
             {
@@ -1141,7 +1146,6 @@ namespace ZenreLia
             else if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData)
             {
                 //mesage written in own state!!!
-                return getStatusFromOneLuminaire(closePort);
 
             }
             else if (modbus.InstructionExecutionState == InstructionExecutionState.Failed)
@@ -1161,19 +1165,24 @@ namespace ZenreLia
 
         /// <summary>
         /// Same flow as getStatusFromOneLuminaire, but the worker reads level and status together.
-        /// Send failures retry with no limit.
+        /// Send failures retry until the attempt count exceeds Constants.failedToSentDataTimeout.
         /// </summary>
         private bool getLevelAndStatusFromOneLuminaire(bool closePort)
         {
-            modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
-
-            Thread instructionThread = new Thread(modbus.getLevelAndStatusDataFromOneLuminaire);
-            instructionThread.Start();
-
-            while (modbus.InstructionExecutionState == InstructionExecutionState.InProgress)
+            int failedToSendDataCounter = 0;
+            do
             {
-                Application.DoEvents();
+                modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
+
+                Thread instructionThread = new Thread(modbus.getLevelAndStatusDataFromOneLuminaire);
+                instructionThread.Start();
+
+                while (modbus.InstructionExecutionState == InstructionExecutionState.InProgress)
+                {
+                    Application.DoEvents();
+                }
             }
+            while (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData && failedToSendDataCounter++ < Constants.failedToSentDataTimeout);
 
             if (modbus.InstructionExecutionState == InstructionExecutionState.Successful)
             {
@@ -1186,7 +1195,6 @@ namespace ZenreLia
             else if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData)
             {
                 //mesage written in own state!!!
-                return getLevelAndStatusFromOneLuminaire(closePort);
 
             }
             else if (modbus.InstructionExecutionState == InstructionExecutionState.Failed)
