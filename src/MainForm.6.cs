@@ -26,7 +26,7 @@ namespace ZenreLia
 
 
 
-        private bool getMotionAndStatusFromOneLuminaire(bool closePort)
+        private bool getMotionAndStatusFromOneLuminaire(bool closePort, int repeatCounter = 0)
         {
             // The state must be set to InProgress before the worker thread starts. Otherwise the
             // wait loop below could see the previous call's final state and return at once.
@@ -58,9 +58,12 @@ namespace ZenreLia
             if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData)
             {
                 // When the request could not be sent, the whole read is retried by recursion with
-                // the same closePort. There is no retry limit here, so a link that keeps failing
-                // to send keeps retrying.
-                return getMotionAndStatusFromOneLuminaire(closePort);
+                // the same closePort. Retries stop after 10 nested attempts, so a link that keeps
+                // failing to send ends with false.
+                if (repeatCounter < 10)
+                {
+                    return getMotionAndStatusFromOneLuminaire(closePort, repeatCounter + 1);
+                }
             }
             else if (modbus.InstructionExecutionState == InstructionExecutionState.Failed)
             {
@@ -86,7 +89,7 @@ namespace ZenreLia
         /// This read always closes the port, whatever the result. A read chained after it must open
         /// the port again.
         /// </summary>
-        private bool getStatusFromMultiLuminaires()
+        private bool getStatusFromMultiLuminaires(int repeatCounter = 0)
         {
             modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
             new Thread(modbus.getStatusDataFromMultiIDs).Start();
@@ -102,9 +105,12 @@ namespace ZenreLia
             }
             if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData)
             {
-                // A send failure is retried by recursion with no limit, as in the single-luminaire
+                // A send failure is retried by recursion up to 10 times, as in the single-luminaire
                 // read.
-                return getStatusFromMultiLuminaires();
+                if (repeatCounter < 10)
+                {
+                    return getStatusFromMultiLuminaires(repeatCounter + 1);
+                }
             }
             else if (modbus.InstructionExecutionState == InstructionExecutionState.Failed)
             {
@@ -123,7 +129,7 @@ namespace ZenreLia
         /// This uses the same wait, retry and close pattern as getStatusFromMultiLuminaires, but
         /// runs getLevelAndStatusFromMultiIDs.
         /// </summary>
-        private bool getLevelAndStatusFromMultiLuminaires()
+        private bool getLevelAndStatusFromMultiLuminaires(int repeatCounter = 0)
         {
             modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
             new Thread(modbus.getLevelAndStatusFromMultiIDs).Start();
@@ -139,7 +145,10 @@ namespace ZenreLia
             }
             if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData)
             {
-                return getLevelAndStatusFromMultiLuminaires();
+                if (repeatCounter < 10)
+                {
+                    return getLevelAndStatusFromMultiLuminaires(repeatCounter + 1);
+                }
             }
             else if (modbus.InstructionExecutionState == InstructionExecutionState.Failed)
             {
@@ -158,7 +167,7 @@ namespace ZenreLia
         /// This uses the same wait, retry and close pattern, but runs the multi-ID motion and
         /// status read.
         /// </summary>
-        private bool getMotionAndStatusFromMultiLuminaires()
+        private bool getMotionAndStatusFromMultiLuminaires(int repeatCounter = 0)
         {
             modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
             new Thread(modbus.getMotionAndStatusFromMultiIDs).Start();
@@ -174,7 +183,10 @@ namespace ZenreLia
             }
             if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData)
             {
-                return getMotionAndStatusFromMultiLuminaires();
+                if (repeatCounter < 10)
+                {
+                    return getMotionAndStatusFromMultiLuminaires(repeatCounter + 1);
+                }
             }
             else if (modbus.InstructionExecutionState == InstructionExecutionState.Failed)
             {
@@ -193,7 +205,7 @@ namespace ZenreLia
         /// This is the single-luminaire commissioning read. Like the motion read, it leaves the
         /// port open when closePort is false.
         /// </summary>
-        private bool getCommissionigStatusFromOneLuminaire(bool closePort)
+        private bool getCommissionigStatusFromOneLuminaire(bool closePort, int repeatCounter = 0)
         {
             modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
             new Thread(modbus.getCommissioningStatusDataFromOneLuminaire).Start();
@@ -213,7 +225,10 @@ namespace ZenreLia
             }
             if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData)
             {
-                return getCommissionigStatusFromOneLuminaire(closePort);
+                if (repeatCounter < 10)
+                {
+                    return getCommissionigStatusFromOneLuminaire(closePort, repeatCounter + 1);
+                }
             }
             else if (modbus.InstructionExecutionState == InstructionExecutionState.Failed)
             {
@@ -234,7 +249,7 @@ namespace ZenreLia
         /// <summary>
         /// This is the multi-ID commissioning read, and it always closes the port.
         /// </summary>
-        private bool getCommissionigStatusFromMultiLuminaires()
+        private bool getCommissionigStatusFromMultiLuminaires(int repeatCounter = 0)
         {
             modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
             new Thread(modbus.getCommissioningStatusFromMultiIDs).Start();
@@ -250,7 +265,10 @@ namespace ZenreLia
             }
             if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData)
             {
-                return getCommissionigStatusFromMultiLuminaires();
+                if (repeatCounter < 10)
+                {
+                    return getCommissionigStatusFromMultiLuminaires(repeatCounter + 1);
+                }
             }
             else if (modbus.InstructionExecutionState == InstructionExecutionState.Failed)
             {
@@ -274,7 +292,7 @@ namespace ZenreLia
         }
 
 
-        private bool getRequestDataFromLuminaire(bool closePort)
+        private bool getRequestDataFromLuminaire(bool closePort, int repeatCounter = 0)
         {
             modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
             new Thread(modbus.getDataFromID).Start();
@@ -294,7 +312,10 @@ namespace ZenreLia
             }
             if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData)
             {
-                return getRequestDataFromLuminaire(closePort);
+                if (repeatCounter < 10)
+                {
+                    return getRequestDataFromLuminaire(closePort, repeatCounter + 1);
+                }
             }
             else if (modbus.InstructionExecutionState == InstructionExecutionState.Failed)
             {
@@ -319,9 +340,9 @@ namespace ZenreLia
 
 
         /// <summary>
-        /// This always closes the port, and a send failure is retried with no limit.
+        /// This always closes the port, and a send failure is retried up to 10 times.
         /// </summary>
-        private bool getRequestDataFromLumicom()
+        private bool getRequestDataFromLumicom(int repeatCounter = 0)
         {
             modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
             new Thread(modbus.getDataFromLumicom).Start();
@@ -338,7 +359,10 @@ namespace ZenreLia
             }
             if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData)
             {
-                return getRequestDataFromLumicom();
+                if (repeatCounter < 10)
+                {
+                    return getRequestDataFromLumicom(repeatCounter + 1);
+                }
             }
             else if (modbus.InstructionExecutionState == InstructionExecutionState.Failed)
             {
@@ -357,7 +381,7 @@ namespace ZenreLia
         /// The worker started here is getDataFromIDForDALI2, even though this method's name has no
         /// 2.
         /// </summary>
-        private bool getRequestDataFromIDForDALI()
+        private bool getRequestDataFromIDForDALI(int repeatCounter = 0)
         {
             modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
             new Thread(modbus.getDataFromIDForDALI2).Start();
@@ -374,7 +398,10 @@ namespace ZenreLia
             }
             if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData)
             {
-                return getRequestDataFromIDForDALI();
+                if (repeatCounter < 10)
+                {
+                    return getRequestDataFromIDForDALI(repeatCounter + 1);
+                }
             }
             else if (modbus.InstructionExecutionState == InstructionExecutionState.Failed)
             {
@@ -389,7 +416,7 @@ namespace ZenreLia
         }
 
 
-        private bool getEchoByteFromLumibox(bool closePort)
+        private bool getEchoByteFromLumibox(bool closePort, int repeatCounter = 0)
         {
             modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
             new Thread(modbus.getEchoByte).Start();
@@ -409,7 +436,10 @@ namespace ZenreLia
             }
             if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData)
             {
-                return getEchoByteFromLumibox(closePort);
+                if (repeatCounter < 10)
+                {
+                    return getEchoByteFromLumibox(closePort, repeatCounter + 1);
+                }
             }
             else if (modbus.InstructionExecutionState == InstructionExecutionState.Failed)
             {
@@ -515,10 +545,10 @@ namespace ZenreLia
 
 
         /// <summary>
-        /// Send failures are retried with no limit, but a Failed read returns false with no
+        /// Send failures are retried up to 10 times, but a Failed read returns false with no
         /// message.
         /// </summary>
-        private bool getResponseModValue(bool closePort)
+        private bool getResponseModValue(bool closePort, int repeatCounter = 0)
         {
             modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
             new Thread(modbus.getResponseModValue).Start();
@@ -537,7 +567,10 @@ namespace ZenreLia
             }
             if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData)
             {
-                return getResponseModValue(closePort);
+                if (repeatCounter < 10)
+                {
+                    return getResponseModValue(closePort, repeatCounter + 1);
+                }
             }
 
             if (closePort)
@@ -552,7 +585,7 @@ namespace ZenreLia
         /// This behaves like getResponseModValue: unlimited resend, no dialog, and the port is
         /// closed only when closePort is true.
         /// </summary>
-        private bool getResponseModValuesBuffer(bool closePort)
+        private bool getResponseModValuesBuffer(bool closePort, int repeatCounter = 0)
         {
             modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
             new Thread(modbus.getResponseModValuesBuffer).Start();
@@ -571,7 +604,10 @@ namespace ZenreLia
             }
             if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData)
             {
-                return getResponseModValuesBuffer(closePort);
+                if (repeatCounter < 10)
+                {
+                    return getResponseModValuesBuffer(closePort, repeatCounter + 1);
+                }
             }
 
             if (closePort)
@@ -586,7 +622,7 @@ namespace ZenreLia
         /// The worker method called here is getStatusFromOnLUMiCHARGER, spelled "On" rather than
         /// "One". The port is always closed afterwards.
         /// </summary>
-        private bool getStatusFromOneLUMiCHARGER()
+        private bool getStatusFromOneLUMiCHARGER(int repeatCounter = 0)
         {
             modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
             new Thread(modbus.getStatusFromOnLUMiCHARGER).Start();
@@ -602,7 +638,10 @@ namespace ZenreLia
             }
             if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData)
             {
-                return getStatusFromOneLUMiCHARGER();
+                if (repeatCounter < 10)
+                {
+                    return getStatusFromOneLUMiCHARGER(repeatCounter + 1);
+                }
             }
             else if (modbus.InstructionExecutionState == InstructionExecutionState.Failed)
             {
@@ -620,7 +659,7 @@ namespace ZenreLia
         /// <summary>
         /// The charger status is read from several IDs, and the port is always closed.
         /// </summary>
-        private bool getStatusFromMultiLUMiCHARGERs()
+        private bool getStatusFromMultiLUMiCHARGERs(int repeatCounter = 0)
         {
             modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
             new Thread(modbus.getStatusFromMultiLUMiCHARGERs).Start();
@@ -636,7 +675,10 @@ namespace ZenreLia
             }
             if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData)
             {
-                return getStatusFromMultiLUMiCHARGERs();
+                if (repeatCounter < 10)
+                {
+                    return getStatusFromMultiLUMiCHARGERs(repeatCounter + 1);
+                }
             }
             else if (modbus.InstructionExecutionState == InstructionExecutionState.Failed)
             {
@@ -653,7 +695,7 @@ namespace ZenreLia
         /// <summary>
         /// The current is read from one charger, and the port is always closed.
         /// </summary>
-        private bool getCurrentFromOneLUMiCHARGER()
+        private bool getCurrentFromOneLUMiCHARGER(int repeatCounter = 0)
         {
             modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
             new Thread(modbus.getCurrentFromLUMiCHARGER).Start();
@@ -669,7 +711,10 @@ namespace ZenreLia
             }
             if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData)
             {
-                return getCurrentFromOneLUMiCHARGER();
+                if (repeatCounter < 10)
+                {
+                    return getCurrentFromOneLUMiCHARGER(repeatCounter + 1);
+                }
             }
             else if (modbus.InstructionExecutionState == InstructionExecutionState.Failed)
             {
@@ -738,10 +783,10 @@ namespace ZenreLia
 
 
         /// <summary>
-        /// This reads the temperature of one DMT. Send failures are retried with no limit, and the
+        /// This reads the temperature of one DMT. Send failures are retried up to 10 times, and the
         /// port is always closed.
         /// </summary>
-        private bool getTemperatureFromOneDMT()
+        private bool getTemperatureFromOneDMT(int repeatCounter = 0)
         {
             modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
             new Thread(modbus.getTemperatureFromOneDMT).Start();
@@ -757,7 +802,10 @@ namespace ZenreLia
             }
             if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData)
             {
-                return getTemperatureFromOneDMT();
+                if (repeatCounter < 10)
+                {
+                    return getTemperatureFromOneDMT(repeatCounter + 1);
+                }
             }
             else if (modbus.InstructionExecutionState == InstructionExecutionState.Failed)
             {
@@ -786,7 +834,7 @@ namespace ZenreLia
         /// When closePort is false the port stays open after reading D4i power, so more
         /// single-luminaire reads can follow on it.
         /// </summary>
-        private bool getPowerD4iFromOneLuminaire(bool closePort)
+        private bool getPowerD4iFromOneLuminaire(bool closePort, int repeatCounter = 0)
         {
             modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
             new Thread(modbus.getPowerD4iFromOneLuminaire).Start();
@@ -805,7 +853,10 @@ namespace ZenreLia
             }
             if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData)
             {
-                return getPowerD4iFromOneLuminaire(closePort);
+                if (repeatCounter < 10)
+                {
+                    return getPowerD4iFromOneLuminaire(closePort, repeatCounter + 1);
+                }
             }
             else if (modbus.InstructionExecutionState == InstructionExecutionState.Failed)
             {
@@ -825,7 +876,7 @@ namespace ZenreLia
         /// <summary>
         /// This is the multi-luminaire D4i power read, and it always closes the port.
         /// </summary>
-        private bool getPowerD4iFromMultiLuminaires()
+        private bool getPowerD4iFromMultiLuminaires(int repeatCounter = 0)
         {
             modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
             new Thread(modbus.getPowerD4iFromMultiLuminaires).Start();
@@ -841,7 +892,10 @@ namespace ZenreLia
             }
             if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData)
             {
-                return getPowerD4iFromMultiLuminaires();
+                if (repeatCounter < 10)
+                {
+                    return getPowerD4iFromMultiLuminaires(repeatCounter + 1);
+                }
             }
             else if (modbus.InstructionExecutionState == InstructionExecutionState.Failed)
             {
@@ -855,7 +909,7 @@ namespace ZenreLia
             return false;
         }
 
-        private bool getIntegrationVoltageFromLuminaire(bool closePort)
+        private bool getIntegrationVoltageFromLuminaire(bool closePort, int repeatCounter = 0)
         {
             modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
             new Thread(modbus.getIntegrationVoltageFromLuminaire).Start();
@@ -874,7 +928,10 @@ namespace ZenreLia
             }
             if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData)
             {
-                return getIntegrationVoltageFromLuminaire(closePort);
+                if (repeatCounter < 10)
+                {
+                    return getIntegrationVoltageFromLuminaire(closePort, repeatCounter + 1);
+                }
             }
             else if (modbus.InstructionExecutionState == InstructionExecutionState.Failed)
             {
@@ -907,7 +964,7 @@ namespace ZenreLia
         /// <summary>
         /// The DMT temperatures are read over a range, and the port is always closed.
         /// </summary>
-        private bool getTemperatureFromDMTsRange()
+        private bool getTemperatureFromDMTsRange(int repeatCounter = 0)
         {
             modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
             new Thread(modbus.getTemperatureFromDMTsRange).Start();
@@ -923,7 +980,10 @@ namespace ZenreLia
             }
             if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData)
             {
-                return getTemperatureFromDMTsRange();
+                if (repeatCounter < 10)
+                {
+                    return getTemperatureFromDMTsRange(repeatCounter + 1);
+                }
             }
             else if (modbus.InstructionExecutionState == InstructionExecutionState.Failed)
             {
