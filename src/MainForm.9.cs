@@ -93,9 +93,8 @@ namespace ZenreLia
         private void setCommSettingsForLUMiCOM()
         {
             modbus.WriteInstructionType = WriteInstruction.SET_COMM_SETTINGS_LUMICOM;
-            // The ID is cast through byte, so values above 255 wrap before reaching the ushort
-            // LampId. For example, 300 becomes 44.
-            modbus.LampId = (byte)luminaireIdDataTransferNumericUpDown.Value;
+            // The ID is cast straight to the ushort LampId, as in the other writes.
+            modbus.LampId = (ushort)luminaireIdDataTransferNumericUpDown.Value;
             // Baudrate, parity, stop bits and timeout are all sent as combo box indexes. The item
             // order in each box is part of the wire format.
             modbus.BaudrateType = (byte)baudrateLumicomComboBox.SelectedIndex;
