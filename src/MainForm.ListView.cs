@@ -275,9 +275,9 @@ namespace ZenreLia {
                         else
                             output += string.Format("{0,37}", "Asynchro repeat interval: ") + "Failed to get data (" + modbus.DravinixData[4].State + ")\n";
 
-                        // The gates below check major >= 17 and minor >= 1 separately. A version
-                        // such as 18.00 therefore fails them, even though 18 is newer than 17.01.
-                        if (DraviNixFirmwareMajor >= 17 && DraviNixFirmwareMinor >= 1)
+                        // The gates below need 17.01 or later, so any version from 18 on, such as
+                        // 18.00, passes them as well.
+                        if (DraviNixFirmwareMajor == 17 && DraviNixFirmwareMinor >= 1 || DraviNixFirmwareMajor >= 18)
                         {
                             // Here the value is in 10 ms steps, e.g. 25 gives 250ms.
                             if (modbus.DravinixData[5].State == StatusRecData.OK)
@@ -290,7 +290,7 @@ namespace ZenreLia {
 
                         // Byte 7 is cast straight to MotionInputSource. A value with no matching
                         // enum name prints as a number.
-                        if (DraviNixFirmwareMajor >= 17 && DraviNixFirmwareMinor >= 1)
+                        if (DraviNixFirmwareMajor == 17 && DraviNixFirmwareMinor >= 1 || DraviNixFirmwareMajor >= 18)
                         {
                             if (modbus.DravinixData[7].State == StatusRecData.OK)
                             {
@@ -302,7 +302,7 @@ namespace ZenreLia {
                         else
                             output += string.Format("{0,37}", "Motion input source: ") + "Not supported in firmware\n";
 
-                        if (DraviNixFirmwareMajor >= 17 && DraviNixFirmwareMinor >= 1)
+                        if (DraviNixFirmwareMajor == 17 && DraviNixFirmwareMinor >= 1 || DraviNixFirmwareMajor >= 18)
                         {
                             if (modbus.DravinixData[8].State == StatusRecData.OK)
                                 output += string.Format("{0,37}", "DALI motion read interval: ") + "" + (modbus.DravinixData[8].Value * 10) + "ms\n";
@@ -400,7 +400,7 @@ namespace ZenreLia {
                             else
                                 output += string.Format("{0,37}", "Start delay (MES): ") + "Not supported in firmware\n";
 
-                            if (DraviNixFirmwareMajor >= 17 && DraviNixFirmwareMinor >= 1)
+                            if (DraviNixFirmwareMajor == 17 && DraviNixFirmwareMinor >= 1 || DraviNixFirmwareMajor >= 18)
                             {
                                 if (modbus.DravinixData[6].State == StatusRecData.OK)
                                 {
