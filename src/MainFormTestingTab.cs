@@ -269,7 +269,7 @@ namespace ZenreLia
                         if (getRequestDataFromLuminaire())
                         {
                             if (modbus.DravinixData[0].State == StatusRecData.OK) ecostreetSequenceIdTextBox.Text = modbus.DravinixData[0].Value.ToString();
-                            else ecostreetSequenceIdTextBox.Text = modbus.DravinixData[0].Value.ToString();
+                            else ecostreetSequenceIdTextBox.Text = "ERROR! Status: " + modbus.DravinixData[0].State;
 
                         }
                         else
@@ -589,6 +589,10 @@ namespace ZenreLia
                     };
                     
                     i++;
+                }
+                else
+                {
+                    activeSleep(100);
                 }
                 getModulatorTemperature();
                 showTemperature();
