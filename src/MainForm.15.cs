@@ -39,10 +39,8 @@ namespace ZenreLia
                         if (modbus.DravinixData[0].State == StatusRecData.OK) dravinixTemperatureTextBox.Text = modbus.DravinixData[0].Value.ToString() + "°C";
                         else MessageBox.Show("Failed to get temperture. DraviNix status: " + modbus.DravinixData[0].State, Constants.applicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
-                    // Buttons are re-enabled only when preparation succeeds; if it fails they stay
-                    // disabled after this handler.
-                    enableControlButtons();
                 }
+                enableControlButtons();
             }
             else MessageBox.Show(Translations.getMessageForCOMPortFailedToOpen(language, serialPortName), Constants.applicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             unblockBackroundCommunication();
@@ -243,8 +241,8 @@ namespace ZenreLia
                         ShowReceivedDataForm infoForm = new ShowReceivedDataForm(dataToShow, maxLength * 8);
                         infoForm.ShowDialog();
                     }
-                    enableControlButtons();
                 }
+                enableControlButtons();
             }
             else MessageBox.Show(Translations.getMessageForCOMPortFailedToOpen(language, serialPortName), Constants.applicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             unblockBackroundCommunication();

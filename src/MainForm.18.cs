@@ -365,9 +365,9 @@ namespace ZenreLia {
                         srdf.ShowDialog();
                     }
 
-                    // Enable all control buttons
-                    enableControlButtons();
                 }
+                // Enable all control buttons
+                enableControlButtons();
             } else { // Invalid serial port
                 // Reached only when the port was closed and could not be opened. Nothing was sent,
                 // and the control buttons were never disabled.
