@@ -179,10 +179,10 @@ namespace ZenreLia
 		private void startLuminaireIdentification(ushort lampId,
 			LuminaireIdentificationMode mode, ushort duration)
 		{
-			// Both the major and the minor number are compared on their own, so a later major with
-			// a lower minor falls back to the universal command.
-			if (modbus.SoftwareMajorVersion >= Constants.majorVersionLumibox2023 &&
-				modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxLuminaireIdentification)
+			// A later major version, or the 2023 major with the minor threshold, uses the new
+			// command; older firmware falls back to the universal command.
+			if (modbus.SoftwareMajorVersion > Constants.majorVersionLumibox2023 ||
+				(modbus.SoftwareMajorVersion == Constants.majorVersionLumibox2023 && modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxLuminaireIdentification))
 			{
 				modbus.WriteInstructionType = WriteInstruction.START_LUMINAIRE_IDENTIFICATION;
 			}
@@ -206,8 +206,8 @@ namespace ZenreLia
 
 		private void stopLuminaireIdentification(ushort lampId)
 		{
-			if (modbus.SoftwareMajorVersion >= Constants.majorVersionLumibox2023 &&
-				modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxLuminaireIdentification)
+			if (modbus.SoftwareMajorVersion > Constants.majorVersionLumibox2023 ||
+				(modbus.SoftwareMajorVersion == Constants.majorVersionLumibox2023 && modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxLuminaireIdentification))
 			{
 				modbus.WriteInstructionType = WriteInstruction.STOP_LUMINAIRE_IDENTIFICATION;
 			}
@@ -242,8 +242,8 @@ namespace ZenreLia
 
 		private void setRepeatDimmingAfterStandbyForMES()
 		{
-			if (modbus.SoftwareMajorVersion >= Constants.majorVersionLumibox2023 &&
-				modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxPowerFromD4i)
+			if (modbus.SoftwareMajorVersion > Constants.majorVersionLumibox2023 ||
+				(modbus.SoftwareMajorVersion == Constants.majorVersionLumibox2023 && modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxPowerFromD4i))
 			{
 				modbus.WriteInstructionType = WriteInstruction.SET_REPEAT_DIMM_AFTER_STANDBY_MES;
 			}
@@ -306,8 +306,8 @@ namespace ZenreLia
 
 		private bool prepareMultiDriverModeStatusesInResponseBuffer(ushort lampId)
 		{
-			if (modbus.SoftwareMajorVersion >= Constants.majorVersionLumibox2023 &&
-				modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxMultiDriverMode)
+			if (modbus.SoftwareMajorVersion > Constants.majorVersionLumibox2023 ||
+				(modbus.SoftwareMajorVersion == Constants.majorVersionLumibox2023 && modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxMultiDriverMode))
 			{
 				modbus.WriteInstructionType = WriteInstruction.PREPARE_MULTI_DRIVER_STATUSES_IN_RESP_BUFF;
 			}
@@ -327,8 +327,8 @@ namespace ZenreLia
 
 		private void setDaliInterface()
 		{
-			if (modbus.SoftwareMajorVersion >= Constants.majorVersionLumibox2023 &&
-				modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxMultiDriverMode)
+			if (modbus.SoftwareMajorVersion > Constants.majorVersionLumibox2023 ||
+				(modbus.SoftwareMajorVersion == Constants.majorVersionLumibox2023 && modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxMultiDriverMode))
 			{
 				modbus.WriteInstructionType = WriteInstruction.SET_DALI_INTERFACE_DEACTIVATION;
 			}
@@ -357,8 +357,8 @@ namespace ZenreLia
 
 		private void setDynamicShowSequence()
 		{
-			if (modbus.SoftwareMajorVersion >= Constants.majorVersionLumibox2023 &&
-				modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxDynamicShowSequence)
+			if (modbus.SoftwareMajorVersion > Constants.majorVersionLumibox2023 ||
+				(modbus.SoftwareMajorVersion == Constants.majorVersionLumibox2023 && modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxDynamicShowSequence))
 			{
 				modbus.WriteInstructionType = WriteInstruction.SET_DYNAMIC_SHOW_SEQUENCE_ALL_OR_GROUP;
 				if (luminaireIdSceneRadioButton.Checked)
@@ -434,8 +434,8 @@ namespace ZenreLia
 
 		private void deactivateDynamicShowSequence()
 		{
-			if (modbus.SoftwareMajorVersion >= Constants.majorVersionLumibox2023 &&
-				modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxDynamicShowSequence)
+			if (modbus.SoftwareMajorVersion > Constants.majorVersionLumibox2023 ||
+				(modbus.SoftwareMajorVersion == Constants.majorVersionLumibox2023 && modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxDynamicShowSequence))
 			{
 				modbus.WriteInstructionType = WriteInstruction.DEACTIVATE_DYNAMIC_SHOW_SEQUENCE_ALL_OR_GROUP;
 				if (luminaireIdSceneRadioButton.Checked)
@@ -472,8 +472,8 @@ namespace ZenreLia
 
 		private bool requestForIntegrationVoltage(ushort lampId)
 		{
-			if (modbus.SoftwareMajorVersion >= Constants.majorVersionLumibox2023 &&
-				modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxDravinixIntegrationVoltage)
+			if (modbus.SoftwareMajorVersion > Constants.majorVersionLumibox2023 ||
+				(modbus.SoftwareMajorVersion == Constants.majorVersionLumibox2023 && modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxDravinixIntegrationVoltage))
 			{
 				modbus.WriteInstructionType = WriteInstruction.SEND_REQUEST_INTEGRATION_VOLTAGE;
 			}

@@ -405,7 +405,7 @@ namespace ZenreLia
                         }
                         getAnalogVoltageFromDevice();
                         getAnalogCurrentFromDevice();
-                        if (modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxPfCorrection)
+                        if (modbus.SoftwareMajorVersion > Constants.majorVersionLumibox2023 || modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxPfCorrection)
                         {
                             getActualResponseOffsetTimer();
                         }
@@ -440,10 +440,10 @@ namespace ZenreLia
                             if (modbus.SSIProtocolType == SSIProtocolType.SSI3 && !asynchroDataReady)
                             {
                                 modbus.AsynchroMode = AsynchroMode.no_data_ready;
-                                // Firmware at or above both the 2023 major version and the 8-byte
-                                // RFID minor version reads the buffer with the 8-byte RFID layout.
-                                // Older firmware uses the original layout.
-                                if (modbus.SoftwareMajorVersion >= Constants.majorVersionLumibox2023 && modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumibox8BytesRFID)
+                                // Firmware at or above the 2023 major version with the 8-byte RFID
+                                // minor version, or any later major version, reads the buffer with
+                                // the 8-byte RFID layout. Older firmware uses the original layout.
+                                if (modbus.SoftwareMajorVersion > Constants.majorVersionLumibox2023 || (modbus.SoftwareMajorVersion == Constants.majorVersionLumibox2023 && modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumibox8BytesRFID))
                                 {
                                     getAsynchroDataFromBuffer8ByteRFID();
                                 }

@@ -34,7 +34,7 @@ namespace ZenreLia
                 bool success = true;
                 // For old Lumibox2002 ,we have to check Data seetings of light sources
                 if (this.modbus.SoftwareMajorVersion < Classes.Constants.majorVersionLumibox2023 ||
-                    this.modbus.SoftwareMinorVersion < Classes.Constants.minorVersionNewLumiboxDravinixIntegrationVoltage)
+                    (this.modbus.SoftwareMajorVersion == Classes.Constants.majorVersionLumibox2023 && this.modbus.SoftwareMinorVersion < Classes.Constants.minorVersionNewLumiboxDravinixIntegrationVoltage))
                 {
                     // A fixed one-second pause separates the integration-voltage request from the
                     // data-settings request. It blocks the UI thread for that time because the

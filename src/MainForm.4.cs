@@ -406,10 +406,9 @@ namespace ZenreLia
                                     getDeviceCurrentRange();
                                 }
 
-                                // This needs both major version 2023 or newer and minor version at
-                                // the stage-2 threshold or higher. A higher major version with a
-                                // low minor number does not qualify.
-                                if((modbus.SoftwareMajorVersion >= Constants.majorVersionLumibox2023) && (modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxStage2) && (!getFailed))
+                                // This needs major version 2023 with minor version at the stage-2
+                                // threshold or higher, or a later major version.
+                                if((modbus.SoftwareMajorVersion > Constants.majorVersionLumibox2023 || (modbus.SoftwareMajorVersion == Constants.majorVersionLumibox2023 && modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxStage2)) && (!getFailed))
                                 {
                                     if ((getEnergyAccuMode(0, false) == true))
                                     {
@@ -425,7 +424,7 @@ namespace ZenreLia
                                 // correction reads. Within the block, the offset timer,
                                 // capacitive, inductive and response-delay reads are chained
                                 // through getFailed.
-                                if((modbus.SoftwareMajorVersion >= Constants.majorVersionLumibox2023) && (modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxPfCorrection))
+                                if(modbus.SoftwareMajorVersion > Constants.majorVersionLumibox2023 || (modbus.SoftwareMajorVersion == Constants.majorVersionLumibox2023 && modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxPfCorrection))
                                 {
                                     if ((!getFailed) && (getResponseOffsetTimer(0, false) == true))
                                     {
@@ -515,7 +514,7 @@ namespace ZenreLia
                                 // The RFID byte count and the powermeter PF buffer size are read
                                 // for 2023 firmware at the 8-byte-RFID minor version or higher.
                                 // The result of these two reads is not merged into getFailed.
-                                if ((modbus.SoftwareMajorVersion >= Constants.majorVersionLumibox2023) && (modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumibox8BytesRFID))
+                                if (modbus.SoftwareMajorVersion > Constants.majorVersionLumibox2023 || (modbus.SoftwareMajorVersion == Constants.majorVersionLumibox2023 && modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumibox8BytesRFID))
                                 {
                                     if ((getRFIDBytesCount(0, false) == true))
                                     {

@@ -430,10 +430,10 @@ namespace ZenreLia
 
         private void setMotionInputSource()
         {
-            // Both the major and the minor version must meet their minimums. A unit with a higher
-            // major version but a lower minor number falls back to the universal command.
-            if (modbus.SoftwareMajorVersion >= Constants.majorVersionLumibox2023 &&
-                modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxMotionInputSource)
+            // A later major version, or the 2023 major with the minor minimum, uses the new
+            // command; older firmware falls back to the universal command.
+            if (modbus.SoftwareMajorVersion > Constants.majorVersionLumibox2023 ||
+                (modbus.SoftwareMajorVersion == Constants.majorVersionLumibox2023 && modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxMotionInputSource))
             {
                 modbus.WriteInstructionType = WriteInstruction.SET_MOTION_INPUT_SOURCE;
             }
@@ -478,8 +478,8 @@ namespace ZenreLia
 
         private void setDaliMotionSettings()
         {
-            if (modbus.SoftwareMajorVersion >= Constants.majorVersionLumibox2023 &&
-                modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxMotionInputSource)
+            if (modbus.SoftwareMajorVersion > Constants.majorVersionLumibox2023 ||
+                (modbus.SoftwareMajorVersion == Constants.majorVersionLumibox2023 && modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxMotionInputSource))
             {
                 modbus.WriteInstructionType = WriteInstruction.SET_DALI_MOTION_SETTINGS;
             }
@@ -571,8 +571,8 @@ namespace ZenreLia
 
             // In the new-firmware branch, the dedicated instruction takes 0 for binary input and 1
             // for multiplier mode; the universal command instead takes command codes 22 and 23.
-            if (modbus.SoftwareMajorVersion >= Constants.majorVersionLumibox2023
-                && modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxDMX)
+            if (modbus.SoftwareMajorVersion > Constants.majorVersionLumibox2023 ||
+                (modbus.SoftwareMajorVersion == Constants.majorVersionLumibox2023 && modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxDMX))
             {
                 modbus.WriteInstructionType = WriteInstruction.SET_LUMINAIRE_DIGITAL_INPUT_MODE;
 
@@ -620,8 +620,8 @@ namespace ZenreLia
             }
 
             // Start Check Lamp Error firmware 4.98
-            if (modbus.SoftwareMajorVersion >= Constants.majorVersionLumibox2023
-               && modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxDMX)
+            if (modbus.SoftwareMajorVersion > Constants.majorVersionLumibox2023 ||
+               (modbus.SoftwareMajorVersion == Constants.majorVersionLumibox2023 && modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxDMX))
             {
                 modbus.WriteInstructionType = WriteInstruction.PERFORM_CHECK_LAMP_ERROR;
             }
@@ -676,8 +676,8 @@ namespace ZenreLia
 
         private void setDaliStartupInitialization()
         {
-            if (modbus.SoftwareMajorVersion >= Constants.majorVersionLumibox2023 &&
-                modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxMotionInputSource)
+            if (modbus.SoftwareMajorVersion > Constants.majorVersionLumibox2023 ||
+                (modbus.SoftwareMajorVersion == Constants.majorVersionLumibox2023 && modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxMotionInputSource))
             {
                 modbus.WriteInstructionType = WriteInstruction.SET_DALI_STARTUP_INITIALIZATION;
             }

@@ -289,10 +289,9 @@ namespace ZenreLia
                 modbus.DmxChannelsSettings[i] = 0;
             }
 
-            // The new format requires both the major and the minor version to reach their
-            // thresholds. A newer major version with a lower minor number still takes the old
-            // path.
-            if (modbus.SoftwareMajorVersion >= Constants.majorVersionLumibox2023 && modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxDMX)
+            // The new format needs the 2023 major version with the minor threshold, or a later
+            // major version.
+            if (modbus.SoftwareMajorVersion > Constants.majorVersionLumibox2023 || (modbus.SoftwareMajorVersion == Constants.majorVersionLumibox2023 && modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxDMX))
             {
                 modbus.WriteInstructionType = WriteInstruction.SET_DMX_SETTINGS;
                 modbus.DmxChannelsSettings[0] = (ushort)getDMXIndexForChannel(0);
@@ -360,7 +359,7 @@ namespace ZenreLia
                 modbus.DmxChannelsSettings[i] = 0;
             }
 
-            if (modbus.SoftwareMajorVersion >= Constants.majorVersionLumibox2023 && modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxDynamicShowSequence)
+            if (modbus.SoftwareMajorVersion > Constants.majorVersionLumibox2023 || (modbus.SoftwareMajorVersion == Constants.majorVersionLumibox2023 && modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxDynamicShowSequence))
             {
                 modbus.WriteInstructionType = WriteInstruction.SET_DMX_FADE_TIME;
             }
@@ -838,7 +837,7 @@ namespace ZenreLia
         {
             // Same AND version gate as the DMX settings. Older firmware receives this through the
             // universal command, with IsStartitingDaliCommissWithExpDrivers marking the payload.
-            if (modbus.SoftwareMajorVersion >= Constants.majorVersionLumibox2023 && modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxCommissioningWithExpectedDrivers)
+            if (modbus.SoftwareMajorVersion > Constants.majorVersionLumibox2023 || (modbus.SoftwareMajorVersion == Constants.majorVersionLumibox2023 && modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxCommissioningWithExpectedDrivers))
             {
                 modbus.WriteInstructionType = WriteInstruction.START_DALI_Commissioning_with_exp_drivers;
             }

@@ -477,9 +477,8 @@ namespace ZenreLia
 
         private void deviceToolStripStatusLabel_DoubleClick(object sender, EventArgs e)
         {
-            // HW info is only offered on this build when both the major version and the minor
-            // version are at least the stated minimums.
-            if (isBriletorVersion && modbus.SoftwareMajorVersion >= Constants.majorVersionLumibox2023 && modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxPfCorrection)
+            // HW info is only offered on this build from the stated major and minor version on.
+            if (isBriletorVersion && (modbus.SoftwareMajorVersion > Constants.majorVersionLumibox2023 || (modbus.SoftwareMajorVersion == Constants.majorVersionLumibox2023 && modbus.SoftwareMinorVersion >= Constants.minorVersionNewLumiboxPfCorrection)))
             {
                 blockBackroundCommunication();
                 if (modbus.SerialPort.IsOpen || modbus.Open(serialPortName, baudrate, 8, parity, stopbits, readTimeout, writeTimeout))

@@ -453,7 +453,7 @@ namespace ZenreLia.Classes
                             {
                                 //UPDATE 12.09.2023
                                 //Implementovano tak, aby funkce fungovala pro vsechny verze SW Lumibox (novejsi, tak i starsi firmware)
-                                if (softwareMajorVersion >= Constants.majorVersionLumibox2023 && softwareMinorVersion >= Constants.minorVersionNewLumiboxDMX)
+                                if (softwareMajorVersion > Constants.majorVersionLumibox2023 || (softwareMajorVersion == Constants.majorVersionLumibox2023 && softwareMinorVersion >= Constants.minorVersionNewLumiboxDMX))
                                 {
                                     // This branch omits the function-code word.
                                     // luminaireDigInputModeUniCommand sits in the second position
@@ -478,7 +478,7 @@ namespace ZenreLia.Classes
                                 //UPDATE 12.09.2023
                                 //Implementovano tak, aby funkce fungovala pro vsechny verze SW Lumibox (novejsi, tak i starsi firmware)
                                 //Starsi firmware obsahuje chybu spojenou s implementaci DMX, ktera v novem firmware je opravena. Na ni novejsi SW od 05.09.2023 reaguje a proto ani starsi firmware bez opravy chyby nemuze byt s novym SW pouzit pro toto universal command
-                                if (softwareMajorVersion >= Constants.majorVersionLumibox2023 && softwareMinorVersion >= Constants.minorVersionNewLumiboxDMX)
+                                if (softwareMajorVersion > Constants.majorVersionLumibox2023 || (softwareMajorVersion == Constants.majorVersionLumibox2023 && softwareMinorVersion >= Constants.minorVersionNewLumiboxDMX))
                                 {
                                     modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (byte)UniversalCommandDraviNix.stopLuminaireIdentification, 0 });//OK
                                 }
@@ -496,7 +496,7 @@ namespace ZenreLia.Classes
                                 //UPDATE 12.09.2023
                                 //Implementovano tak, aby funkce fungovala pro vsechny verze SW Lumibox (novejsi, tak i starsi firmware)
                                 //Starsi firmware obsahuje chybu spojenou s implementaci DMX, ktera v novem firmware je opravena. Na ni novejsi SW od 05.09.2023 reaguje a proto ani starsi firmware bez opravy chyby nemuze byt s novym SW pouzit pro toto universal command
-                                if (softwareMajorVersion >= Constants.majorVersionLumibox2023 && softwareMinorVersion >= Constants.minorVersionNewLumiboxDMX)
+                                if (softwareMajorVersion > Constants.majorVersionLumibox2023 || (softwareMajorVersion == Constants.majorVersionLumibox2023 && softwareMinorVersion >= Constants.minorVersionNewLumiboxDMX))
                                 {
                                     modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (byte)UniversalCommandDraviNix.sendRequestPrepareMultiDriverStatusesInRespBuff, 0 });//OK
                                 }
@@ -525,7 +525,7 @@ namespace ZenreLia.Classes
                                 //UPDATE 12.09.2023
                                 //Implementovano tak, aby funkce fungovala pro vsechny verze SW Lumibox (novejsi, tak i starsi firmware)
                                 //Starsi firmware obsahuje chybu spojenou s implementaci DMX, ktera v novem firmware je opravena. Na ni novejsi SW od 05.09.2023 reaguje a proto ani starsi firmware bez opravy chyby nemuze byt s novym SW pouzit pro toto universal command
-                                if (softwareMajorVersion >= Constants.majorVersionLumibox2023 && softwareMinorVersion >= Constants.minorVersionNewLumiboxDMX)
+                                if (softwareMajorVersion > Constants.majorVersionLumibox2023 || (softwareMajorVersion == Constants.majorVersionLumibox2023 && softwareMinorVersion >= Constants.minorVersionNewLumiboxDMX))
                                 {
                                     // The group is the target here, unlike the per-ID deactivation
                                     // that follows.
@@ -546,7 +546,7 @@ namespace ZenreLia.Classes
                                 //UPDATE 12.09.2023
                                 //Implementovano tak, aby funkce fungovala pro vsechny verze SW Lumibox (novejsi, tak i starsi firmware)
                                 //Starsi firmware obsahuje chybu spojenou s implementaci DMX, ktera v novem firmware je opravena. Na ni novejsi SW od 05.09.2023 reaguje a proto ani starsi firmware bez opravy chyby nemuze byt s novym SW pouzit pro toto universal command
-                                if (softwareMajorVersion >= Constants.majorVersionLumibox2023 && softwareMinorVersion >= Constants.minorVersionNewLumiboxDMX)
+                                if (softwareMajorVersion > Constants.majorVersionLumibox2023 || (softwareMajorVersion == Constants.majorVersionLumibox2023 && softwareMinorVersion >= Constants.minorVersionNewLumiboxDMX))
                                 {
                                     modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (ushort)UniversalCommandDraviNix.deactivateDynamicShowSequenceAllOrID, 0 });//OK
                                 }
@@ -564,7 +564,7 @@ namespace ZenreLia.Classes
                                 //UPDATE 12.09.2023
                                 //Implementovano tak, aby funkce fungovala pro vsechny verze SW Lumibox (novejsi, tak i starsi firmware)
                                 //Starsi firmware obsahuje chybu spojenou s implementaci DMX, ktera v novem firmware je opravena. Na ni novejsi SW od 05.09.2023 reaguje a proto ani starsi firmware bez opravy chyby nemuze byt s novym SW pouzit pro toto universal command
-                                if (softwareMajorVersion >= Constants.majorVersionLumibox2023 && softwareMinorVersion >= Constants.minorVersionNewLumiboxDMX)
+                                if (softwareMajorVersion > Constants.majorVersionLumibox2023 || (softwareMajorVersion == Constants.majorVersionLumibox2023 && softwareMinorVersion >= Constants.minorVersionNewLumiboxDMX))
                                 {
                                     modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (ushort)UniversalCommandDraviNix.sendRequestIntegrationVoltageFromOneLuminaire, 0 });//OK
                                 }
