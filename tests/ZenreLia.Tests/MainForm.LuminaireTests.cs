@@ -316,6 +316,13 @@ namespace ZenreLia.Tests
                 Assert.Equal(new[] { "start 263 values 3 0", "start 38 values 3 14 14" }, program.Device.Writes.Skip(before));
                 Assert.Equal("40", program.Get<TextBox>("ecostreetSequenceIdTextBox").Text);
             }
+            // Value 40 with status 2: the status is shown, not the value.
+            using (MainFormHarness program = new MainFormHarness("120 0x2802"))
+            {
+                check(program, "luminaireIdEcostreetRadioButton");
+                program.Click("ecostreetGetSequenceIdButton");
+                Assert.Equal("ERROR! Status: LAMP_ERROR", program.Get<TextBox>("ecostreetSequenceIdTextBox").Text);
+            }
         }
     }
 }

@@ -212,6 +212,15 @@ namespace ZenreLia.Tests
                 Assert.Contains("start 316 values 4", program.Device.Writes);
                 Assert.Equal((203 * 1.132).ToString("000.0 V"), program.Get<TextBox>("dravinixIntegrationVoltageTextBox").Text);
             }
+            // Firmware 6.00, a later major version than 5.10, skips the data-settings request
+            // and reads the reply from 0x13D too.
+            using (MainFormHarness program = new MainFormHarness("102 0x0600"))
+            {
+                Set(program, "lampIdIntegrationVoltageNumericUpDown", 4);
+                program.Click("getDravinixIntegrationVoltageButton");
+                Assert.DoesNotContain(program.Device.Writes, write => write.StartsWith("start 38 "));
+                Assert.Equal((203 * 1.132).ToString("000.0 V"), program.Get<TextBox>("dravinixIntegrationVoltageTextBox").Text);
+            }
         }
 
         [Fact]
