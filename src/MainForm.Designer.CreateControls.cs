@@ -441,8 +441,8 @@ namespace ZenreLia
 			((System.ComponentModel.ISupportInitialize)(this.initialPowerInputNmericUpDown)).BeginInit();
 			this.luminaireDALISettingsTabPage.SuspendLayout();
 			this.commissioningTestPanel.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.customNumericUpDown3)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.customNumericUpDown4)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.repeatDaliCommissioningCountNumericUpDown)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.repeatDaliCommissioningTimeNumericUpDown)).BeginInit();
 			this.daliCommissioningGroupBoxCustom.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.commissExpectedDriversNumericUpDown)).BeginInit();
 			this.groupBoxCustom4.SuspendLayout();

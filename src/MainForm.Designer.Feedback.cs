@@ -454,7 +454,7 @@ namespace ZenreLia {
             this.pfCorrectionServiceGroupBoxCustom.Controls.Add(this.pfCorrectionServiceOffRadioButton);
             this.pfCorrectionServiceGroupBoxCustom.Controls.Add(this.pfCorrectionManualServiceRadioButton);
             this.pfCorrectionServiceGroupBoxCustom.Controls.Add(this.pfCorrectionAutoTheoreticalServiceRadioButton);
-            this.pfCorrectionServiceGroupBoxCustom.Controls.Add(this.button4);
+            this.pfCorrectionServiceGroupBoxCustom.Controls.Add(this.setAndTestPfCorrectionButton);
             this.pfCorrectionServiceGroupBoxCustom.Controls.Add(this.label220);
             this.pfCorrectionServiceGroupBoxCustom.Controls.Add(this.pfCorrectionManualValueNumericUpDown);
             this.pfCorrectionServiceGroupBoxCustom.Controls.Add(this.getResponseTimerOffsetButton);
@@ -539,16 +539,16 @@ namespace ZenreLia {
             this.pfCorrectionAutoTheoreticalServiceRadioButton.UseVisualStyleBackColor = true;
             this.pfCorrectionAutoTheoreticalServiceRadioButton.CheckedChanged += new System.EventHandler(this.pfCorrectionRadioButton_CheckedChanged);
             // 
-            // button4
+            // setAndTestPfCorrectionButton
             // 
-            this.button4.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.button4.Location = new System.Drawing.Point(178, 80);
-            this.button4.Name = "button4";
-            this.button4.Size = new System.Drawing.Size(126, 25);
-            this.button4.TabIndex = 67;
-            this.button4.Text = "Set and test";
-            this.button4.UseVisualStyleBackColor = true;
-            this.button4.Click += new System.EventHandler(this.setAndTestPFCorrection_Click);
+            this.setAndTestPfCorrectionButton.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.setAndTestPfCorrectionButton.Location = new System.Drawing.Point(178, 80);
+            this.setAndTestPfCorrectionButton.Name = "setAndTestPfCorrectionButton";
+            this.setAndTestPfCorrectionButton.Size = new System.Drawing.Size(126, 25);
+            this.setAndTestPfCorrectionButton.TabIndex = 67;
+            this.setAndTestPfCorrectionButton.Text = "Set and test";
+            this.setAndTestPfCorrectionButton.UseVisualStyleBackColor = true;
+            this.setAndTestPfCorrectionButton.Click += new System.EventHandler(this.setAndTestPFCorrection_Click);
             // 
             // label220
             // 

@@ -60,8 +60,8 @@ namespace ZenreLia
             ((System.ComponentModel.ISupportInitialize)(this.initialPowerInputNmericUpDown)).EndInit();
             this.luminaireDALISettingsTabPage.ResumeLayout(false);
             this.commissioningTestPanel.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.customNumericUpDown3)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.customNumericUpDown4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repeatDaliCommissioningCountNumericUpDown)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repeatDaliCommissioningTimeNumericUpDown)).EndInit();
             this.daliCommissioningGroupBoxCustom.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.commissExpectedDriversNumericUpDown)).EndInit();
             this.groupBoxCustom4.ResumeLayout(false);

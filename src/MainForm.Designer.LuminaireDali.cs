@@ -159,29 +159,29 @@ partial class MainForm
         // 
         // commissioningTestPanel
         // 
-        this.commissioningTestPanel.Controls.Add(this.button5);
+        this.commissioningTestPanel.Controls.Add(this.startRepeatDaliCommissioningButton);
         this.commissioningTestPanel.Controls.Add(this.label400);
-        this.commissioningTestPanel.Controls.Add(this.customNumericUpDown3);
-        this.commissioningTestPanel.Controls.Add(this.label397);
-        this.commissioningTestPanel.Controls.Add(this.customNumericUpDown4);
+        this.commissioningTestPanel.Controls.Add(this.repeatDaliCommissioningCountNumericUpDown);
+        this.commissioningTestPanel.Controls.Add(this.repeatDaliCommissioningCounterLabel);
+        this.commissioningTestPanel.Controls.Add(this.repeatDaliCommissioningTimeNumericUpDown);
         this.commissioningTestPanel.Controls.Add(this.label398);
         this.commissioningTestPanel.Controls.Add(this.label399);
-        this.commissioningTestPanel.Controls.Add(this.button6);
+        this.commissioningTestPanel.Controls.Add(this.abortRepeatDaliCommissioningButton);
         this.commissioningTestPanel.Location = new System.Drawing.Point(5, 347);
         this.commissioningTestPanel.Name = "commissioningTestPanel";
         this.commissioningTestPanel.Size = new System.Drawing.Size(461, 66);
         this.commissioningTestPanel.TabIndex = 106;
         // 
-        // button5
+        // startRepeatDaliCommissioningButton
         // 
-        this.button5.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-        this.button5.Location = new System.Drawing.Point(5, 5);
-        this.button5.Name = "button5";
-        this.button5.Size = new System.Drawing.Size(50, 25);
-        this.button5.TabIndex = 98;
-        this.button5.Text = "Start";
-        this.button5.UseVisualStyleBackColor = true;
-        this.button5.Click += new System.EventHandler(this.button5_Click);
+        this.startRepeatDaliCommissioningButton.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+        this.startRepeatDaliCommissioningButton.Location = new System.Drawing.Point(5, 5);
+        this.startRepeatDaliCommissioningButton.Name = "startRepeatDaliCommissioningButton";
+        this.startRepeatDaliCommissioningButton.Size = new System.Drawing.Size(50, 25);
+        this.startRepeatDaliCommissioningButton.TabIndex = 98;
+        this.startRepeatDaliCommissioningButton.Text = "Start";
+        this.startRepeatDaliCommissioningButton.UseVisualStyleBackColor = true;
+        this.startRepeatDaliCommissioningButton.Click += new System.EventHandler(this.startRepeatDaliCommissioningButton_Click);
         // 
         // label400
         // 
@@ -194,34 +194,34 @@ partial class MainForm
         this.label400.Text = "Wait [s]:";
         this.label400.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
         // 
-        // customNumericUpDown3
+        // repeatDaliCommissioningCountNumericUpDown
         // 
-        this.customNumericUpDown3.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-        this.customNumericUpDown3.Location = new System.Drawing.Point(162, 7);
-        this.customNumericUpDown3.Maximum = new decimal(new int[] {10000,0,0,0});
-        this.customNumericUpDown3.Name = "customNumericUpDown3";
-        this.customNumericUpDown3.Size = new System.Drawing.Size(40, 22);
-        this.customNumericUpDown3.TabIndex = 99;
-        this.customNumericUpDown3.Value = new decimal(new int[] {50,0,0,0});
+        this.repeatDaliCommissioningCountNumericUpDown.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+        this.repeatDaliCommissioningCountNumericUpDown.Location = new System.Drawing.Point(162, 7);
+        this.repeatDaliCommissioningCountNumericUpDown.Maximum = new decimal(new int[] {10000,0,0,0});
+        this.repeatDaliCommissioningCountNumericUpDown.Name = "repeatDaliCommissioningCountNumericUpDown";
+        this.repeatDaliCommissioningCountNumericUpDown.Size = new System.Drawing.Size(40, 22);
+        this.repeatDaliCommissioningCountNumericUpDown.TabIndex = 99;
+        this.repeatDaliCommissioningCountNumericUpDown.Value = new decimal(new int[] {50,0,0,0});
         // 
-        // label397
+        // repeatDaliCommissioningCounterLabel
         // 
-        this.label397.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-        this.label397.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-        this.label397.Location = new System.Drawing.Point(61, 32);
-        this.label397.Name = "label397";
-        this.label397.Size = new System.Drawing.Size(246, 18);
-        this.label397.TabIndex = 102;
+        this.repeatDaliCommissioningCounterLabel.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+        this.repeatDaliCommissioningCounterLabel.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+        this.repeatDaliCommissioningCounterLabel.Location = new System.Drawing.Point(61, 32);
+        this.repeatDaliCommissioningCounterLabel.Name = "repeatDaliCommissioningCounterLabel";
+        this.repeatDaliCommissioningCounterLabel.Size = new System.Drawing.Size(246, 18);
+        this.repeatDaliCommissioningCounterLabel.TabIndex = 102;
         // 
-        // customNumericUpDown4
+        // repeatDaliCommissioningTimeNumericUpDown
         // 
-        this.customNumericUpDown4.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-        this.customNumericUpDown4.Location = new System.Drawing.Point(267, 7);
-        this.customNumericUpDown4.Maximum = new decimal(new int[] {50,0,0,0});
-        this.customNumericUpDown4.Name = "customNumericUpDown4";
-        this.customNumericUpDown4.Size = new System.Drawing.Size(40, 22);
-        this.customNumericUpDown4.TabIndex = 103;
-        this.customNumericUpDown4.Value = new decimal(new int[] {20,0,0,0});
+        this.repeatDaliCommissioningTimeNumericUpDown.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+        this.repeatDaliCommissioningTimeNumericUpDown.Location = new System.Drawing.Point(267, 7);
+        this.repeatDaliCommissioningTimeNumericUpDown.Maximum = new decimal(new int[] {50,0,0,0});
+        this.repeatDaliCommissioningTimeNumericUpDown.Name = "repeatDaliCommissioningTimeNumericUpDown";
+        this.repeatDaliCommissioningTimeNumericUpDown.Size = new System.Drawing.Size(40, 22);
+        this.repeatDaliCommissioningTimeNumericUpDown.TabIndex = 103;
+        this.repeatDaliCommissioningTimeNumericUpDown.Value = new decimal(new int[] {20,0,0,0});
         // 
         // label398
         // 
@@ -245,17 +245,17 @@ partial class MainForm
         this.label399.Text = "Count:";
         this.label399.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
         // 
-        // button6
+        // abortRepeatDaliCommissioningButton
         // 
-        this.button6.Enabled = false;
-        this.button6.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-        this.button6.Location = new System.Drawing.Point(61, 4);
-        this.button6.Name = "button6";
-        this.button6.Size = new System.Drawing.Size(50, 25);
-        this.button6.TabIndex = 100;
-        this.button6.Text = "Stop";
-        this.button6.UseVisualStyleBackColor = true;
-        this.button6.Click += new System.EventHandler(this.button6_Click);
+        this.abortRepeatDaliCommissioningButton.Enabled = false;
+        this.abortRepeatDaliCommissioningButton.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+        this.abortRepeatDaliCommissioningButton.Location = new System.Drawing.Point(61, 4);
+        this.abortRepeatDaliCommissioningButton.Name = "abortRepeatDaliCommissioningButton";
+        this.abortRepeatDaliCommissioningButton.Size = new System.Drawing.Size(50, 25);
+        this.abortRepeatDaliCommissioningButton.TabIndex = 100;
+        this.abortRepeatDaliCommissioningButton.Text = "Stop";
+        this.abortRepeatDaliCommissioningButton.UseVisualStyleBackColor = true;
+        this.abortRepeatDaliCommissioningButton.Click += new System.EventHandler(this.abortRepeatDaliCommissioningButton_Click);
         // 
         // daliCommissioningGroupBoxCustom
         // 

@@ -173,14 +173,14 @@ namespace ZenreLia
             this.luminaireDALISettingsTabPage = new System.Windows.Forms.TabPage();
 
             this.commissioningTestPanel = new System.Windows.Forms.Panel();
-            this.button5 = new System.Windows.Forms.Button();
+            this.startRepeatDaliCommissioningButton = new System.Windows.Forms.Button();
             this.label400 = new System.Windows.Forms.Label();
-            this.customNumericUpDown3 = new ZenreLia.CustomizedControls.CustomNumericUpDown();
-            this.label397 = new System.Windows.Forms.Label();
-            this.customNumericUpDown4 = new ZenreLia.CustomizedControls.CustomNumericUpDown();
+            this.repeatDaliCommissioningCountNumericUpDown = new ZenreLia.CustomizedControls.CustomNumericUpDown();
+            this.repeatDaliCommissioningCounterLabel = new System.Windows.Forms.Label();
+            this.repeatDaliCommissioningTimeNumericUpDown = new ZenreLia.CustomizedControls.CustomNumericUpDown();
             this.label398 = new System.Windows.Forms.Label();
             this.label399 = new System.Windows.Forms.Label();
-            this.button6 = new System.Windows.Forms.Button();
+            this.abortRepeatDaliCommissioningButton = new System.Windows.Forms.Button();
 
             this.daliCommissioningGroupBoxCustom = new ZenreLia.CustomizedControls.GroupBoxCustom();
             this.panel23 = new System.Windows.Forms.Panel();
@@ -738,7 +738,7 @@ namespace ZenreLia
             this.pfCorrectionServiceOffRadioButton = new System.Windows.Forms.RadioButton();
             this.pfCorrectionManualServiceRadioButton = new System.Windows.Forms.RadioButton();
             this.pfCorrectionAutoTheoreticalServiceRadioButton = new System.Windows.Forms.RadioButton();
-            this.button4 = new System.Windows.Forms.Button();
+            this.setAndTestPfCorrectionButton = new System.Windows.Forms.Button();
             this.label220 = new System.Windows.Forms.Label();
             this.pfCorrectionManualValueNumericUpDown = new ZenreLia.CustomizedControls.CustomNumericUpDown();
             this.getResponseTimerOffsetButton = new System.Windows.Forms.Button();

@@ -956,7 +956,7 @@ namespace ZenreLia
         private CustomNumericUpDown pfCorrectionManualValueNumericUpDown;
         private Button getResponseTimerOffsetButton;
         private Button setResponseTimerOffsetButton;
-        private Button button4;
+        private Button setAndTestPfCorrectionButton;
         private GroupBoxCustom responseDelayLuminaireGroupBoxCustom;
         private Label label262;
         private CustomNumericUpDown responseDelayLuminaireNumericUpDown;
@@ -1248,13 +1248,13 @@ namespace ZenreLia
         private CheckBox daliCommissioningGetAllDataCheckBox;
         private Label driverModeChangeLabel;
         private Panel daliCommissStatusRangePanel;
-        private Button button5;
-        private CustomNumericUpDown customNumericUpDown3;
-        private Label label397;
+        private Button startRepeatDaliCommissioningButton;
+        private CustomNumericUpDown repeatDaliCommissioningCountNumericUpDown;
+        private Label repeatDaliCommissioningCounterLabel;
         private Label label398;
-        private Button button6;
+        private Button abortRepeatDaliCommissioningButton;
         private Label label400;
-        private CustomNumericUpDown customNumericUpDown4;
+        private CustomNumericUpDown repeatDaliCommissioningTimeNumericUpDown;
         private Label label399;
         private GroupBoxCustom automaticLampIdentificationGroupBoxCustom;
         private CheckBox logDataForAutoLampIdentCheckBox;

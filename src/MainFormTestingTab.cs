@@ -560,28 +560,28 @@ namespace ZenreLia
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void button5_Click(object sender, EventArgs e)
+        private void startRepeatDaliCommissioningButton_Click(object sender, EventArgs e)
         {
             blockBackroundCommunication();
-            button6.Enabled = true;
-            button5.Enabled = false;
+            abortRepeatDaliCommissioningButton.Enabled = true;
+            startRepeatDaliCommissioningButton.Enabled = false;
             isSomeTestInProgress = true;
             abortedTesting = false;
             stateRepeatDimmLabel.Text = "";
             int i = 0;
             disableControlButtons();
             // The counter only moves forward when the port opens. Each run waits
-            // customNumericUpDown4 seconds, counting down on the label every 100 ms.
-            while (i < customNumericUpDown3.Value)
+            // repeatDaliCommissioningTimeNumericUpDown seconds, counting down on the label every 100 ms.
+            while (i < repeatDaliCommissioningCountNumericUpDown.Value)
             {
-                label397.Text = (i+1).ToString() + "/" + customNumericUpDown3.Value.ToString();
+                repeatDaliCommissioningCounterLabel.Text = (i+1).ToString() + "/" + repeatDaliCommissioningCountNumericUpDown.Value.ToString();
                 if ((modbus.SerialPort.IsOpen) || (modbus.Open(serialPortName, baudrate, 8, parity, stopbits, readTimeout, writeTimeout)))
                 {
                     startDaliCommissionig();
                     DateTime testStamp = DateTime.Now;
-                    while (testStamp.AddSeconds((UInt16)customNumericUpDown4.Value) > DateTime.Now)
+                    while (testStamp.AddSeconds((UInt16)repeatDaliCommissioningTimeNumericUpDown.Value) > DateTime.Now)
                     {
-                        daliCommissioningProgressLabel.Text = "in progress " + Math.Round((testStamp.AddSeconds((UInt16)customNumericUpDown4.Value) - DateTime.Now).TotalSeconds,0).ToString()+"s";
+                        daliCommissioningProgressLabel.Text = "in progress " + Math.Round((testStamp.AddSeconds((UInt16)repeatDaliCommissioningTimeNumericUpDown.Value) - DateTime.Now).TotalSeconds,0).ToString()+"s";
                         activeSleep(100);
                         // This break leaves only the waiting loop. The check after the temperature
                         // read ends the repetition.
@@ -601,8 +601,8 @@ namespace ZenreLia
             enableControlButtons();
             unblockBackroundCommunication();
             isSomeTestInProgress = false;
-            button6.Enabled = false;
-            button5.Enabled = true;
+            abortRepeatDaliCommissioningButton.Enabled = false;
+            startRepeatDaliCommissioningButton.Enabled = true;
         }
 
         /// <summary>
@@ -610,7 +610,7 @@ namespace ZenreLia
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void button6_Click(object sender, EventArgs e)
+        private void abortRepeatDaliCommissioningButton_Click(object sender, EventArgs e)
         {
             abortedTesting = true;
         }

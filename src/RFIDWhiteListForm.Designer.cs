@@ -53,7 +53,7 @@ namespace ZenreLia
             this.label4 = new System.Windows.Forms.Label();
             this.toolTip = new System.Windows.Forms.ToolTip(this.components);
             this.circularProgressBar = new CircularProgressBar.CircularProgressBar();
-            this.timer1 = new System.Windows.Forms.Timer(this.components);
+            this.readRfidTimer = new System.Windows.Forms.Timer(this.components);
             this.readRFIDfromLUMiBOXCheckBox = new System.Windows.Forms.CheckBox();
             this.lumichargerIDNumericUpDown = new ZenreLia.CustomizedControls.CustomNumericUpDown();
             this.chargingCurrentNumericUpDown = new ZenreLia.CustomizedControls.CustomNumericUpDown();
@@ -310,9 +310,9 @@ namespace ZenreLia
             this.circularProgressBar.Value = 68;
             this.circularProgressBar.Visible = false;
             // 
-            // timer1
+            // readRfidTimer
             // 
-            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+            this.readRfidTimer.Tick += new System.EventHandler(this.readRfidTimer_Tick);
             // 
             // readRFIDfromLUMiBOXCheckBox
             // 
@@ -429,7 +429,7 @@ namespace ZenreLia
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.ToolTip toolTip;
         private CircularProgressBar.CircularProgressBar circularProgressBar;
-        private System.Windows.Forms.Timer timer1;
+        private System.Windows.Forms.Timer readRfidTimer;
         private System.Windows.Forms.CheckBox readRFIDfromLUMiBOXCheckBox;
     }
 }

@@ -38,7 +38,7 @@ namespace ZenreLia
             this.writeTimeout = writeTimeout;
             this.backgroundCommTimer = backgroundCommTimer;
             generateRFIDWhitelist();
-            timer1.Start();
+            readRfidTimer.Start();
             this.backgroundCommTimer.Start();
             // is8Brfid is assigned only after generateRFIDWhitelist has run, so the rows built
             // there always start with the 8-character placeholder. They are fixed later when
@@ -801,7 +801,7 @@ namespace ZenreLia
         /// overwritten on every tick. In 8-byte mode, "00000000" never matches after formatting, so
         /// an all-zero read is not filtered there.
         /// </summary>
-        private void timer1_Tick(object sender, EventArgs e)
+        private void readRfidTimer_Tick(object sender, EventArgs e)
         {
             if (readRFIDfromLUMiBOXCheckBox.Checked)
             {

@@ -265,7 +265,7 @@ namespace ZenreLia.Tests
             using (MainFormHarness program = new MainFormHarness())
             {
                 program.Get<RadioButton>("pfCorrectionAutoCorrectionRadioButton").Checked = true;
-                program.Click("button4");
+                program.Click("setAndTestPfCorrectionButton");
                 Assert.Contains("start 301 values 1", program.Device.Writes);
                 Assert.Contains("start 21 values 1 0", program.Device.Writes);
                 Assert.Equal("165", program.Get<TextBox>("receivedEchoByteTextBox").Text);
