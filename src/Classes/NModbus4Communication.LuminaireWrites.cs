@@ -489,7 +489,7 @@ namespace ZenreLia.Classes
                             }
                             else if (isSettingRepeatDimmingTimeAfterStandby)
                             {
-                                modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (byte)UniversalCommandDraviNix.setRepeatDimmingTimeAfterStandbyMES, repeatDimmingTimeAfterStandbyMes, mesStartDelay });//OK
+                                modbusMaster.WriteMultipleRegisters(DeviceAddress, 0x49, new ushort[] { lampId, (byte)UniversalCommandDraviNix.setRepeatDimmingTimeAfterStandbyMES, 2, repeatDimmingTimeAfterStandbyMes, mesStartDelay });//OK
                             }
                             else if (isPreparingMultiDriverStatusesInRespBuffer)
                             {
